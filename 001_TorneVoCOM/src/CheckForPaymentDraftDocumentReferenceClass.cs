@@ -1,0 +1,45 @@
+namespace TorneVoCOM;
+
+/// <summary>
+/// Document reference used in payment draft checks, with XML import and export.
+/// </summary>
+[System.Runtime.InteropServices.ComImport]
+[System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+[System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
+[System.Runtime.InteropServices.Guid("05CE9A28-24E4-4A7B-91FF-EFE55D41B108")]
+public class CheckForPaymentDraftDocumentReferenceClass : ICheckForPaymentDraftDocumentReference, CheckForPaymentDraftDocumentReference
+{
+    /// <summary>
+    /// Writes the reference as XML to the named file.
+    /// </summary>
+    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+    [System.Runtime.InteropServices.DispId(1)]
+    public virtual extern void ToXMLFile([System.Runtime.InteropServices.In] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrFileName);
+
+    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+    [System.Runtime.InteropServices.DispId(2)]
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+    public virtual extern string ToXMLString();
+
+    /// <summary>
+    /// Returns the XML schema that the FromXML methods follow.
+    /// </summary>
+    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+    [System.Runtime.InteropServices.DispId(3)]
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+    public virtual extern string GetXMLSchema();
+
+    /// <summary>
+    /// Loads the reference from an XML file.
+    /// </summary>
+    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+    [System.Runtime.InteropServices.DispId(4)]
+    public virtual extern void FromXMLFile([System.Runtime.InteropServices.In] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrFileName);
+
+    /// <summary>
+    /// Loads the reference from an XML string.
+    /// </summary>
+    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+    [System.Runtime.InteropServices.DispId(5)]
+    public virtual extern void FromXMLString([System.Runtime.InteropServices.In] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrXML);
+}

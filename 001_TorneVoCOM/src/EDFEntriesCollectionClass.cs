@@ -1,0 +1,66 @@
+using System;
+using System.Collections;
+using System.Reflection;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+namespace TorneVoCOM
+{
+	/// <summary>
+	/// COM-imported coclass for a collection of EDF entries. Its DispIds must match the COM type
+	/// library, or late-bound calls reach the wrong member.
+	/// </summary>
+	[DefaultMember("Item")]
+	[ClassInterface(ClassInterfaceType.None)]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
+	[Guid("D8AC6101-8D42-4FA4-8392-05DA424C7CEC")]
+	[ComImport]
+	public class EDFEntriesCollectionClass : IEDFEntriesCollection, EDFEntriesCollection, IEnumerable
+	{
+		/// <summary>
+		/// DispId -4 is the COM enumerator slot. The custom marshaler wraps the returned enumerator
+		/// so foreach works over this collection.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(-4)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
+		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+		public virtual extern IEnumerator GetEnumerator();
+
+		/// <summary>
+		/// DispId 0 makes Item the default member. The index is passed as a VARIANT.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(0)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		public virtual extern EDFEntry Item([In][MarshalAs(UnmanagedType.Struct)] object vtIndex);
+
+		/// <summary>
+		/// Add returns the newly created entry from the COM side.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(2)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		public virtual extern EDFEntry Add();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(3)]
+		public virtual extern void ToXMLFile([In][MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+
+		/// <summary>
+		/// Serializes the collection to an XML string.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(4)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		public virtual extern string ToXMLString();
+
+		/// <summary>
+		/// Returns the schema for the XML this collection writes.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(5)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		public virtual extern string GetXMLSchema();
+	}
+}

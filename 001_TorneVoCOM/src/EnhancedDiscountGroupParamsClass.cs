@@ -1,0 +1,41 @@
+using System;
+using System.Runtime.InteropServices;
+using System.Runtime.CompilerServices;
+
+namespace TorneVoCOM
+{
+	/// <summary>
+	/// COM coclass for the key that identifies one discount group; members are supplied by the
+	/// runtime.
+	/// </summary>
+	[ClassInterface(ClassInterfaceType.None)]
+	[Guid("45BC32C6-929F-4414-A0BB-CCDE0A74B01D")]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
+	[ComImport]
+	public class EnhancedDiscountGroupParamsClass : IEnhancedDiscountGroupParams, EnhancedDiscountGroupParams
+	{
+		[DispId(1)]
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void ToXMLFile([MarshalAs(UnmanagedType.BStr), In] string bstrFileName);
+		[DispId(2)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern string ToXMLString();
+		[DispId(3)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern string GetXMLSchema();
+		/// <summary>
+		/// Loads state from XML; GetXMLSchema describes the expected shape.
+		/// </summary>
+		[DispId(4)]
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void FromXMLFile([MarshalAs(UnmanagedType.BStr), In] string bstrFileName);
+		/// <summary>
+		/// Takes the XML text itself, not a path.
+		/// </summary>
+		[DispId(5)]
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void FromXMLString([MarshalAs(UnmanagedType.BStr), In] string bstrXML);
+	}
+}

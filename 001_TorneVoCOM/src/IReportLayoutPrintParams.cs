@@ -1,0 +1,58 @@
+namespace TorneVoCOM
+{
+    using System;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+
+    /// <summary>
+    /// Service Data Object for writing report layout print parameters
+    /// </summary>
+    [ComImport()]
+    [Guid("A86FB678-5037-4F08-AD65-6C281693C16F")]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable| TypeLibTypeFlags.FDual)]
+    public interface IReportLayoutPrintParams
+    {
+        /// <summary>
+        /// Stores the data object in a local XML file.
+        /// 
+        /// </summary>
+        [DispId(1)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void ToXMLFile([In] [MarshalAs(UnmanagedType.BStr)]  string bstrFileName);
+
+        /// <summary>
+        /// Stores the data object in a local xml string.
+        /// 
+        /// </summary>
+        [DispId(2)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string ToXMLString();
+
+        /// <summary>
+        /// Gets the XML schema of the data object
+        /// 
+        /// </summary>
+        /// <returns>XML schema</returns>
+        [DispId(3)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string GetXMLSchema();
+
+        /// <summary>
+        /// Sets data object base on the content in a local XML file
+        /// 
+        /// </summary>
+        [DispId(4)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void FromXMLFile([In] [MarshalAs(UnmanagedType.BStr)]  string bstrFileName);
+
+        /// <summary>
+        /// Sets data object base on the content in a local XML string
+        /// 
+        /// </summary>
+        [DispId(5)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void FromXMLString([In] [MarshalAs(UnmanagedType.BStr)]  string bstrXML);
+    }
+}

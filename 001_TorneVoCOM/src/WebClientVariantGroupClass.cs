@@ -1,0 +1,44 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+namespace TorneVoCOM
+{
+	/// <summary>
+	/// COM-created wrapper for a variant group, the object passed to the service's Add and Update.
+	/// </summary>
+	[ComImport]
+	[TypeLibType((short)TypeLibTypeFlags.FCanCreate)]
+	[Guid("6188A03E-ABEA-4EC9-8669-FF2C5E6666AE")]
+	[ClassInterface(ClassInterfaceType.None)]
+	public class WebClientVariantGroupClass : IWebClientVariantGroup, WebClientVariantGroup
+	{
+		/// <summary>
+		/// Dispatch ids must match the type library, so they are kept as they are.
+		/// </summary>
+		[DispId(1)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		extern public virtual void ToXMLFile([In][MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+
+		[DispId(2)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		extern public virtual string ToXMLString();
+
+		[DispId(3)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		extern public virtual string GetXMLSchema();
+
+		[DispId(4)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		extern public virtual void FromXMLFile([In][MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+
+		/// <summary>
+		/// Takes XML text; FromXMLFile takes a path.
+		/// </summary>
+		[DispId(5)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		extern public virtual void FromXMLString([In][MarshalAs(UnmanagedType.BStr)] string bstrXML);
+	}
+}

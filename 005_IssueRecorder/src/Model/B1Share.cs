@@ -1,0 +1,55 @@
+using System;
+using System.Configuration;
+using System.IO;
+using System.Security.Cryptography;
+using System.Text;
+using System.Xml.Serialization;
+
+namespace IssueRecorder.Model
+{
+    [XmlRoot(ElementName = "agentConfig")]
+    [Serializable()]
+    public class B1Share
+    {
+
+        [XmlAttribute]
+        public string version { get; set; }
+
+        [XmlElement(ElementName = "isB1SHRLogEnabled")]
+        public Boolean isB1SHRLogEnabled { get; set; }
+
+        [XmlElement(ElementName = "shareFolderPath")]
+        public string sharePath { get; set; }
+
+        [XmlElement(ElementName = "userName")]
+        public string shareUser { get; set; }
+
+        [XmlElement(ElementName = "userPassword")]
+        public string sharePassword { get; set; }
+
+        public void SaveToConfig()
+        {
+            string configPath = System.Environment.ExpandEnvironmentVariables(ConfigurationManager.AppSettings["ConfigFilePath"]);
+            // StreamWriter does not create missing folders, so the directory is created first.
+            Directory.CreateDirectory(Path.GetDirectoryName(configPath));
+
+            using (var streamWriter = new StreamWriter(configPath))
+            {
+                var xmlSerializer = new XmlSerializer(this.GetType());
+                xmlSerializer.Serialize(streamWriter, this);
+                streamWriter.Flush();
+            }
+
+            // The plain XML is read back, encrypted and written over the same file as one Base64
+            // string.
+            var fileContent = File.ReadAllText(configPath);
+
+            var bytes = Encoding.UTF8.GetBytes(fileContent);
+            // LocalMachine scope ties the data to this computer rather than one user; decrypting
+            // needs the same B1_LOG_KEY entropy.
+            var encBytes = ProtectedData.Protect(bytes, App.B1_LOG_KEY, DataProtectionScope.LocalMachine);
+            var encString = Convert.ToBase64String(encBytes);
+            File.WriteAllText(configPath, encString);
+        }
+    }
+}
