@@ -19,7 +19,7 @@ namespace SAPbouiCOM
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(6)]
-        void ClickBefore([In] [MarshalAs(UnmanagedType.IDispatch)] object sboObject, [In] [MarshalAs(UnmanagedType.Interface)] SBOItemEventArg pVal, out bool BubbleEvent);
+        void ClickBefore([In] [MarshalAs(UnmanagedType.IDispatch)] object sboObject, [In] [MarshalAs(UnmanagedType.Interface)] SBOItemEventArg pVal, ref bool BubbleEvent);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(506)]
@@ -27,7 +27,7 @@ namespace SAPbouiCOM
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(7)]
-        void DoubleClickBefore([In] [MarshalAs(UnmanagedType.IDispatch)] object sboObject, [In] [MarshalAs(UnmanagedType.Interface)] SBOItemEventArg pVal, out bool BubbleEvent);
+        void DoubleClickBefore([In] [MarshalAs(UnmanagedType.IDispatch)] object sboObject, [In] [MarshalAs(UnmanagedType.Interface)] SBOItemEventArg pVal, ref bool BubbleEvent);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(507)]
@@ -39,7 +39,7 @@ namespace SAPbouiCOM
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1)]
-        void PressedBefore([In] [MarshalAs(UnmanagedType.IDispatch)] object sboObject, [In] [MarshalAs(UnmanagedType.Interface)] SBOItemEventArg pVal, out bool BubbleEvent);
+        void PressedBefore([In] [MarshalAs(UnmanagedType.IDispatch)] object sboObject, [In] [MarshalAs(UnmanagedType.Interface)] SBOItemEventArg pVal, ref bool BubbleEvent);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(501)]
@@ -47,7 +47,7 @@ namespace SAPbouiCOM
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(2)]
-        void KeyDownBefore([In] [MarshalAs(UnmanagedType.IDispatch)] object sboObject, [In] [MarshalAs(UnmanagedType.Interface)] SBOItemEventArg pVal, out bool BubbleEvent);
+        void KeyDownBefore([In] [MarshalAs(UnmanagedType.IDispatch)] object sboObject, [In] [MarshalAs(UnmanagedType.Interface)] SBOItemEventArg pVal, ref bool BubbleEvent);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(502)]
@@ -58,7 +58,7 @@ namespace SAPbouiCOM
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(5)]
-        void ComboSelectBefore([In] [MarshalAs(UnmanagedType.IDispatch)] object sboObject, [In] [MarshalAs(UnmanagedType.Interface)] SBOItemEventArg pVal, out bool BubbleEvent);
+        void ComboSelectBefore([In] [MarshalAs(UnmanagedType.IDispatch)] object sboObject, [In] [MarshalAs(UnmanagedType.Interface)] SBOItemEventArg pVal, ref bool BubbleEvent);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(505)]

@@ -18,13 +18,13 @@ namespace SAPbouiCOM
 		/// return.
 		/// </summary>
 		[DispId(6)]
-		void ClickBefore([In][MarshalAs(UnmanagedType.IDispatch)] object sboObject, [In][MarshalAs(UnmanagedType.Interface)] SBOItemEventArg pVal, out bool BubbleEvent);
+		void ClickBefore([In][MarshalAs(UnmanagedType.IDispatch)] object sboObject, [In][MarshalAs(UnmanagedType.Interface)] SBOItemEventArg pVal, ref bool BubbleEvent);
 
 		[DispId(506)]
 		void ClickAfter([In][MarshalAs(UnmanagedType.IDispatch)] object sboObject, [In][MarshalAs(UnmanagedType.Interface)] SBOItemEventArg pVal);
 
 		[DispId(7)]
-		void DoubleClickBefore([In][MarshalAs(UnmanagedType.IDispatch)] object sboObject, [In][MarshalAs(UnmanagedType.Interface)] SBOItemEventArg pVal, out bool BubbleEvent);
+		void DoubleClickBefore([In][MarshalAs(UnmanagedType.IDispatch)] object sboObject, [In][MarshalAs(UnmanagedType.Interface)] SBOItemEventArg pVal, ref bool BubbleEvent);
 
 		[DispId(507)]
 		void DoubleClickAfter([In][MarshalAs(UnmanagedType.IDispatch)] object sboObject, [In][MarshalAs(UnmanagedType.Interface)] SBOItemEventArg pVal);
@@ -33,7 +33,7 @@ namespace SAPbouiCOM
 		/// Pressed uses DispId 1, and its After twin uses 501.
 		/// </summary>
 		[DispId(1)]
-		void PressedBefore([In][MarshalAs(UnmanagedType.IDispatch)] object sboObject, [In][MarshalAs(UnmanagedType.Interface)] SBOItemEventArg pVal, out bool BubbleEvent);
+		void PressedBefore([In][MarshalAs(UnmanagedType.IDispatch)] object sboObject, [In][MarshalAs(UnmanagedType.Interface)] SBOItemEventArg pVal, ref bool BubbleEvent);
 
 		[DispId(501)]
 		void PressedAfter([In][MarshalAs(UnmanagedType.IDispatch)] object sboObject, [In][MarshalAs(UnmanagedType.Interface)] SBOItemEventArg pVal);

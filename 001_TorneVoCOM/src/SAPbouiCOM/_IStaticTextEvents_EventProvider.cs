@@ -6,7 +6,7 @@ namespace SAPbouiCOM
 	/// helper advised per attached handler. The connection point is obtained lazily on the first
 	/// add and released once the last handler is removed.
 	/// </summary>
-	internal sealed class _IStaticTextEvents_EventProvider : _IStaticTextEvents_Event, System.IDisposable
+	internal sealed partial class _IStaticTextEvents_EventProvider : _IStaticTextEvents_Event, System.IDisposable
 	{
 		/// <summary>
 		/// Held weakly, so this provider does not keep the COM event source alive by itself. If the
