@@ -3,3 +3,4 @@
 set -euo pipefail
 cd "$(dirname "$0")"
 dotnet build Program.sln
+dotnet test tests/Program.Tests/Program.Tests.csproj --no-build

@@ -635,7 +635,7 @@ namespace IssueRecorder
         /// <summary>
         /// inspect if there is connection to the reports dir (if the folder is shared and accessible from the current machine.)
         /// </summary>
-        private void checkConnection()
+        internal void checkConnection()
         {
             IsAbleToReport = ReadDataFromConfigFile();
 

@@ -3,7 +3,9 @@ using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
 using System.Resources;
+using System.Threading;
 using System.Windows;
+using IssueRecorder.Model;
 
 namespace IssueRecorder
 {
@@ -28,6 +30,7 @@ namespace IssueRecorder
 
             loadLanguages();
             prepareLanguages();
+            prepareShare();
         }
 
         private void loadLanguages()
@@ -135,8 +138,49 @@ namespace IssueRecorder
                 Utils.LocalizationManager.UICulture = App.ci;
             }
 
+            saveShare();
             // The dialog reports success even when no language change was applied.
             DialogResult = true;
+        }
+
+        /// <summary>
+        /// The share settings that App read from the configuration file.
+        /// </summary>
+        private void prepareShare()
+        {
+            sharePathText.Text = App.b1shareParams.sharePath;
+            shareUserText.Text = App.b1shareParams.shareUser;
+            sharePasswordBox.Password = App.b1shareParams.sharePassword;
+        }
+
+        /// <summary>
+        /// Changed share settings are saved encrypted, and the share is checked again.
+        /// </summary>
+        private void saveShare()
+        {
+            B1Share share = App.b1shareParams;
+            if (sharePathText.Text == (share.sharePath ?? "") && shareUserText.Text == (share.shareUser ?? "") && sharePasswordBox.Password == (share.sharePassword ?? ""))
+            {
+                return;
+            }
+            share.sharePath = sharePathText.Text;
+            share.shareUser = shareUserText.Text;
+            share.sharePassword = sharePasswordBox.Password;
+            share.isB1SHRLogEnabled = !String.IsNullOrEmpty(share.sharePath);
+            try
+            {
+                share.SaveToConfig();
+            }
+            catch (Exception e)
+            {
+                MessageBox.Show(e.Message);
+                return;
+            }
+            MessageWindow messageWindow = new MessageWindow(App.ResGlobal.GetString("SettingsChanged") + " " + App.ResGlobal.GetString("PleaseRestartB1"), MessageWindowButton.Ok, MessageWindowImage.Information);
+            messageWindow.ShowDialog();
+            App.IsAbleToReport = false;
+            App.ReportMessage = App.ResGlobal.GetString("CheckingConnection");
+            new Thread(new ThreadStart(((App)Application.Current).checkConnection)).Start();
         }
 
         void btnCancel_Click(object sender, RoutedEventArgs e)

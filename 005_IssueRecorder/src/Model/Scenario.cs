@@ -840,6 +840,19 @@ namespace IssueRecorder.Model
             this.Stop();
             this.Delete();
         }
+        /// <summary>
+        /// The name and creation time that the scenario list shows.
+        /// </summary>
+        [XmlIgnore]
+        public string Name
+        {
+            get { return this.title; }
+        }
+        [XmlIgnore]
+        public string Created
+        {
+            get { return this.created.ToString(); }
+        }
         [XmlIgnore]
         public bool IsSelected
         {
