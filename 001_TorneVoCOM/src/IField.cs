@@ -21,5 +21,8 @@ namespace TorneVoCOM {
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall), DispId(16)]
         int SetNullValue();
+
+        [DispId(1)]
+        object Value { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Struct)] get; [MethodImpl(MethodImplOptions.InternalCall)] [param: MarshalAs(UnmanagedType.Struct)] set; }
     }
 }

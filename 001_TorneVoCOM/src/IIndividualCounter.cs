@@ -32,4 +32,22 @@ public interface IIndividualCounter
 
     [DispId(5)]
     void FromXMLString([In, MarshalAs(UnmanagedType.BStr)] string bstrXML);
+
+    [DispId(6)]
+    int DocumentEntry { [DispId(6)] get; }
+
+    [DispId(7)]
+    int CounterID { [DispId(7)] get; }
+
+    [DispId(8)]
+    CounterTypeEnum CounterType { [DispId(8)] get; }
+
+    [DispId(9)]
+    string CounterName { [DispId(9)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+
+    [DispId(10)]
+    int CounterNumber { [DispId(10)] get; }
+
+    [DispId(11)]
+    int CounterVisualOrder { [DispId(11)] get; }
 }

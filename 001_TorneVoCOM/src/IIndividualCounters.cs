@@ -54,4 +54,7 @@ public interface IIndividualCounters : IEnumerable
     /// </summary>
     [DispId(6)]
     void Remove([In, MarshalAs(UnmanagedType.Struct)] object vtIndex);
+
+    [DispId(1)]
+    int Count { [DispId(1)] get; }
 }

@@ -49,5 +49,11 @@ namespace TorneVoCOM
         [DispId(5)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void FromXMLString([In] [MarshalAs(UnmanagedType.BStr)]  string bstrXML);
+
+        [DispId(6)]
+        string LayoutName { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+
+        [DispId(7)]
+        ReportLayoutCategoryEnum Category { [MethodImpl(MethodImplOptions.InternalCall)] get; }
     }
 }

@@ -39,6 +39,9 @@ namespace TorneVoCOM
         [return: MarshalAs(UnmanagedType.Interface)]
         ReportLayoutParams Item([In] [MarshalAs(UnmanagedType.Struct)]  object vtIndex);
 
+        [DispId(1)]
+        int Count { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+
         /// <summary>
         /// Add a new ReportLayoutParams Object
         /// 

@@ -379,7 +379,9 @@ namespace talsaFen
             textBoxLicenseServer.Text = this.iniPref.IniReadValue(STR_PREF_SECTION, STR_PREF_LICENSESERVER);
             textBoxServer.Text = this.iniPref.IniReadValue(STR_PREF_SECTION, STR_PREF_SERVERNAME);
             string dbType = this.iniPref.IniReadValue(STR_PREF_SECTION, STR_PREF_SERVERTYPE);
-            comboBoxServerType.SelectedItem = dbType;
+            // An unknown item keeps the selection on .NET but clears it on Mono, so only a listed one is set.
+            if (comboBoxServerType.Items.Contains(dbType))
+                comboBoxServerType.SelectedItem = dbType;
         }
 
         private void SaveCommonUserPref()
@@ -393,7 +395,8 @@ namespace talsaFen
         private void LoadCompanyUserPref()
         {
             string companyDB = this.iniPref.IniReadValue(STR_PREF_SECTION, STR_PREF_COMPANYDB);
-            comboBoxComanyDB.SelectedItem = companyDB;
+            if (comboBoxComanyDB.Items.Contains(companyDB))
+                comboBoxComanyDB.SelectedItem = companyDB;
             string userName = this.iniPref.IniReadValue(STR_PREF_SECTION, STR_PREF_USERNAME);
             // A saved user name replaces the designer default, and focus moves to the password.
             if (!userName.Equals(string.Empty))
@@ -424,8 +427,7 @@ namespace talsaFen
 
                 comboBoxComanyDB.Focus();
                 
-                // This keeps the dialog open after the error message, because buttonOK would
-                // otherwise close it with OK.
+                // The dialog stays open after the error message; only the worker closes it with OK.
                 this.DialogResult = DialogResult.None;
                 return;
             }

@@ -340,8 +340,8 @@ namespace talsaFen
         #endregion
         #region Buttons ...
         /// <summary>
-        /// The OK button closes the dialog by itself; setting DialogResult to None keeps it open
-        /// when a check fails.
+        /// OK closes the dialog only when every check passes; a failed check leaves DialogResult
+        /// None and the dialog open.
         /// </summary>
         private void buttonOK_Click(object sender, System.EventArgs e)
         {
@@ -376,6 +376,7 @@ namespace talsaFen
 
             // Stored trimmed, the same form that the checks above used.
             reportName = textBoxLayoutName.Text.Trim();
+            this.DialogResult = DialogResult.OK;
         }
         #endregion
 
@@ -560,7 +561,6 @@ namespace talsaFen
             // buttonOK
             // 
             this.buttonOK.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-            this.buttonOK.DialogResult = System.Windows.Forms.DialogResult.OK;
             this.buttonOK.Location = new System.Drawing.Point(514, 511);
             this.buttonOK.Name = "buttonOK";
             this.buttonOK.Size = new System.Drawing.Size(75, 23);

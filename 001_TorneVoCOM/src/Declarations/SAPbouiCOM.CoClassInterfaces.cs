@@ -5,7 +5,7 @@ namespace SAPbouiCOM
 {
 	[ComImport]
 	[Guid("D1F75D47-137C-4335-AC2A-3FE209831B6A")]
-	public interface Application : IApplication
+	public interface Application : IApplication, _IApplicationEvents_Event
 	{
 	}
 

@@ -4,6 +4,9 @@ using System.Runtime.InteropServices;
 namespace SAPbouiCOM
 {
 	[ComVisible(false)]
+	public delegate void _IApplicationEvents_MenuEventEventHandler([In][Out][MarshalAs(UnmanagedType.Interface)] ref MenuEvent pVal, out bool BubbleEvent);
+
+	[ComVisible(false)]
 	public delegate void _IButtonComboEvents_ClickAfterEventHandler([In][MarshalAs(UnmanagedType.IDispatch)] object pVal, [In][MarshalAs(UnmanagedType.Interface)] SBOItemEventArg pStart);
 
 	[ComVisible(false)]

@@ -3,6 +3,17 @@ using System.Runtime.InteropServices;
 
 namespace SAPbouiCOM
 {
+	/// <summary>
+	/// The client application's events that add-ons join.
+	/// </summary>
+	[TypeLibType(TypeLibTypeFlags.FHidden)]
+	[ComVisible(false)]
+	public interface _IApplicationEvents_Event
+	{
+		event _IApplicationEvents_AppEventEventHandler AppEvent;
+		event _IApplicationEvents_MenuEventEventHandler MenuEvent;
+	}
+
 	[ComEventInterface(typeof(_IButtonComboEvents), typeof(_IButtonComboEvents_EventProvider))]
 	[TypeLibType(TypeLibTypeFlags.FHidden)]
 	[ComVisible(false)]
@@ -413,6 +424,41 @@ namespace SAPbouiCOM
 	[ComVisible(false)]
 	public interface _IEventFormEvents_Event
 	{
+		event _IEventFormEvents_ClickBeforeEventHandler ClickBefore;
+		event _IEventFormEvents_ClickAfterEventHandler ClickAfter;
+		event _IEventFormEvents_LoadBeforeEventHandler LoadBefore;
+		event _IEventFormEvents_LoadAfterEventHandler LoadAfter;
+		event _IEventFormEvents_UnloadBeforeEventHandler UnloadBefore;
+		event _IEventFormEvents_UnloadAfterEventHandler UnloadAfter;
+		event _IEventFormEvents_ActivateBeforeEventHandler ActivateBefore;
+		event _IEventFormEvents_ActivateAfterEventHandler ActivateAfter;
+		event _IEventFormEvents_DeactivateBeforeEventHandler DeactivateBefore;
+		event _IEventFormEvents_DeactivateAfterEventHandler DeactivateAfter;
+		event _IEventFormEvents_CloseBeforeEventHandler CloseBefore;
+		event _IEventFormEvents_CloseAfterEventHandler CloseAfter;
+		event _IEventFormEvents_ResizeBeforeEventHandler ResizeBefore;
+		event _IEventFormEvents_ResizeAfterEventHandler ResizeAfter;
+		event _IEventFormEvents_KeyDownBeforeEventHandler KeyDownBefore;
+		event _IEventFormEvents_KeyDownAfterEventHandler KeyDownAfter;
+		event _IEventFormEvents_MenuHighlightBeforeEventHandler MenuHighlightBefore;
+		event _IEventFormEvents_MenuHighlightAfterEventHandler MenuHighlightAfter;
+		event _IEventFormEvents_RightClickBeforeEventHandler RightClickBefore;
+		event _IEventFormEvents_RightClickAfterEventHandler RightClickAfter;
+		event _IEventFormEvents_PrintBeforeEventHandler PrintBefore;
+		event _IEventFormEvents_PrintAfterEventHandler PrintAfter;
+		event _IEventFormEvents_ReportDataBeforeEventHandler ReportDataBefore;
+		event _IEventFormEvents_ReportDataAfterEventHandler ReportDataAfter;
+		event _IEventFormEvents_LayoutKeyBeforeEventHandler LayoutKeyBefore;
+		event _IEventFormEvents_LayoutKeyAfterEventHandler LayoutKeyAfter;
+		event _IEventFormEvents_DataAddBeforeEventHandler DataAddBefore;
+		event _IEventFormEvents_DataAddAfterEventHandler DataAddAfter;
+		event _IEventFormEvents_DataUpdateBeforeEventHandler DataUpdateBefore;
+		event _IEventFormEvents_DataUpdateAfterEventHandler DataUpdateAfter;
+		event _IEventFormEvents_DataDeleteBeforeEventHandler DataDeleteBefore;
+		event _IEventFormEvents_DataDeleteAfterEventHandler DataDeleteAfter;
+		event _IEventFormEvents_DataLoadBeforeEventHandler DataLoadBefore;
+		event _IEventFormEvents_DataLoadAfterEventHandler DataLoadAfter;
+		event _IEventFormEvents_VisibleAfterEventHandler VisibleAfter;
 	}
 
 	[Guid("17C59801-4B4F-4AD8-85AD-0A6360C3B967")]

@@ -1,4 +1,5 @@
 using System;
+using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 
 namespace SAPbouiCOM
@@ -8,6 +9,8 @@ namespace SAPbouiCOM
 	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	public interface BusinessObjectInfo
 	{
+		[DispId(1)]
+		string FormUID { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; }
 	}
 
 	[ComImport]
@@ -64,6 +67,8 @@ namespace SAPbouiCOM
 	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	public interface ContextMenuInfo
 	{
+		[DispId(1)]
+		string FormUID { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; }
 	}
 
 	[ComImport]
@@ -111,7 +116,7 @@ namespace SAPbouiCOM
 	[ComImport]
 	[Guid("4E68FA7B-D244-4E72-A852-8DF1D7A59ECD")]
 	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
-	public interface EventForm
+	public interface EventForm : _IEventFormEvents_Event
 	{
 	}
 
@@ -141,6 +146,34 @@ namespace SAPbouiCOM
 	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	public interface IForm
 	{
+		[DispId(0)]
+		Items Items { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+
+		[DispId(1)]
+		string UniqueID { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+
+		[DispId(2)]
+		string TypeEx { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+
+		[DispId(3)]
+		int TypeCount { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+
+		[DispId(4)]
+		int Height { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+
+		[DispId(5)]
+		int Width { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+
+		[DispId(6)]
+		bool Visible { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(50)]
+		void Select();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(51)]
+		void Close();
 	}
 
 	[ComImport]
@@ -169,6 +202,15 @@ namespace SAPbouiCOM
 	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	public interface IForms
 	{
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(0)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		Form Item([In] [MarshalAs(UnmanagedType.Struct)] object Index);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(54)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		EventForm GetEventForm([In] [MarshalAs(UnmanagedType.BStr)] string formTypeID);
 	}
 
 	[ComImport]
@@ -218,6 +260,9 @@ namespace SAPbouiCOM
 	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	public interface IMenus
 	{
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(14)]
+		bool Exists([In] [MarshalAs(UnmanagedType.BStr)] string MenuUID);
 	}
 
 	[ComImport]
@@ -246,6 +291,8 @@ namespace SAPbouiCOM
 	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	public interface IPrintEventInfo
 	{
+		[DispId(1)]
+		string FormUID { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; }
 	}
 
 	[ComImport]
@@ -260,6 +307,8 @@ namespace SAPbouiCOM
 	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	public interface IReportDataInfo
 	{
+		[DispId(1)]
+		string FormUID { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; }
 	}
 
 	[ComImport]
@@ -281,6 +330,17 @@ namespace SAPbouiCOM
 	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	public interface ISboGuiApi
 	{
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(1)]
+		void Connect([In] [MarshalAs(UnmanagedType.BStr)] string ConnectionStr);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(2)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		Application GetApplication([In] int AppId = -1);
+
+		[DispId(7)]
+		string AddonIdentifier { [MethodImpl(MethodImplOptions.InternalCall)] [param: MarshalAs(UnmanagedType.BStr)] set; }
 	}
 
 	[ComImport]
@@ -323,6 +383,8 @@ namespace SAPbouiCOM
 	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	public interface LayoutKeyInfo
 	{
+		[DispId(1)]
+		string FormUID { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; }
 	}
 
 	[ComImport]
@@ -337,6 +399,8 @@ namespace SAPbouiCOM
 	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	public interface SBOItemEventArg
 	{
+		[DispId(1)]
+		string FormUID { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; }
 	}
 
 	[ComImport]
@@ -365,5 +429,40 @@ namespace SAPbouiCOM
 	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	public interface WidgetRegParams
 	{
+	}
+
+	[ComImport]
+	[Guid("5E1C41FE-2BC7-47C0-9C37-A7FDA6A0D442")]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+	public interface MenuEvent
+	{
+		[DispId(1)]
+		string MenuUID { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+
+		[DispId(2)]
+		bool BeforeAction { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+	}
+
+	[ComImport]
+	[Guid("45D05F6E-3F2F-4C88-B7B1-CFF264355649")]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+	public interface Items
+	{
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(0)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		Item Item([In] [MarshalAs(UnmanagedType.Struct)] object Index);
+
+		[DispId(1)]
+		int Count { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+	}
+
+	[ComImport]
+	[Guid("85103BFD-A35C-4EB6-AC92-97EC11E04A52")]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+	public interface Item
+	{
+		[DispId(1)]
+		object Specific { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.IDispatch)] get; }
 	}
 }

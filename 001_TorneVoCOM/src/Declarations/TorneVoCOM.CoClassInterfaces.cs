@@ -3864,6 +3864,12 @@ namespace TorneVoCOM
 	}
 
 	[ComImport]
+	[Guid("40E284B3-108F-4A76-92D2-1B24EA313A45")]
+	public interface IndividualCounters : IIndividualCounters
+	{
+	}
+
+	[ComImport]
 	[Guid("96DF7979-940E-4CAF-9D53-DF85D29D7391")]
 	public interface IntegrationPackageConfigure : IIntegrationPackageConfigure
 	{
@@ -4065,6 +4071,66 @@ namespace TorneVoCOM
 	[ComImport]
 	[Guid("FB22AEB5-16BB-4104-8C6F-6B9BBAD6F51C")]
 	public interface InventoryCountingBatchNumber : IInventoryCountingBatchNumber
+	{
+	}
+
+	[ComImport]
+	[Guid("02727419-D21A-4CE5-8867-A3AEA8EF831B")]
+	public interface InventoryCounting : IInventoryCounting
+	{
+	}
+
+	[ComImport]
+	[Guid("79485A51-505D-4405-BD34-A6F335A823B6")]
+	public interface InventoryCountingBatchNumbers : IInventoryCountingBatchNumbers
+	{
+	}
+
+	[ComImport]
+	[Guid("602AFEB8-F580-4BC6-A4FB-706A6E03E9FF")]
+	public interface InventoryCountingLine : IInventoryCountingLine
+	{
+	}
+
+	[ComImport]
+	[Guid("C11B99AC-1EC0-4D6C-9A48-B9173DBF07C1")]
+	public interface InventoryCountingLines : IInventoryCountingLines
+	{
+	}
+
+	[ComImport]
+	[Guid("2CCB987C-561E-40D1-BDD9-0C0FFB8B181F")]
+	public interface InventoryCountingLineUoM : IInventoryCountingLineUoM
+	{
+	}
+
+	[ComImport]
+	[Guid("C6B5FFC6-C6A2-4D22-ABE3-FB421CB3953D")]
+	public interface InventoryCountingLineUoMs : IInventoryCountingLineUoMs
+	{
+	}
+
+	[ComImport]
+	[Guid("BA01125C-92F8-49F1-B783-546E2F7FB07F")]
+	public interface InventoryCountingParams : IInventoryCountingParams
+	{
+	}
+
+	[ComImport]
+	[Guid("26EE5F93-47B1-4F33-8715-18F94D19F585")]
+	public interface InventoryCountingSerialNumber : IInventoryCountingSerialNumber
+	{
+	}
+
+	[ComImport]
+	[Guid("8FD1B905-B065-4EE3-B2F5-B28E1A94C98A")]
+	public interface InventoryCountingSerialNumbers : IInventoryCountingSerialNumbers
+	{
+	}
+
+	[ComImport]
+	[Guid("4165FF34-EFD5-4577-8011-2F41D0A8A17F")]
+	public interface InventoryCountingsService : IInventoryCountingsService
 	{
 	}
 
@@ -7494,6 +7560,18 @@ namespace TorneVoCOM
 	[ComImport]
 	[Guid("F7E00222-C717-40BF-9DC0-A95200B0FEEB")]
 	public interface TaxWebSiteParams : ITaxWebSiteParams
+	{
+	}
+
+	[ComImport]
+	[Guid("0A6C93C3-D4F3-492B-ABA5-2BD6EFE4AB83")]
+	public interface TeamCounter : ITeamCounter
+	{
+	}
+
+	[ComImport]
+	[Guid("45E712B7-48B8-4EB1-9904-F4C5E262BF33")]
+	public interface TeamCounters : ITeamCounters
 	{
 	}
 

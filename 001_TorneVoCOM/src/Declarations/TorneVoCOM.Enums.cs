@@ -98,6 +98,11 @@ namespace TorneVoCOM
 	{
 	}
 
+	public enum InventoryCountingsServiceDataInterfaces
+	{
+		icsInventoryCountingParams
+	}
+
 	public enum ISDRecipientCreditMemosServiceDataInterfaces
 	{
 	}
@@ -119,6 +124,10 @@ namespace TorneVoCOM
 	}
 
 	public enum KPIsServiceDataInterfaces
+	{
+	}
+
+	public enum MultipleCounterRoleEnum
 	{
 	}
 

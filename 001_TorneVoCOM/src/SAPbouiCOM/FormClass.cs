@@ -15,6 +15,27 @@ namespace SAPbouiCOM
 	[ClassInterface(ClassInterfaceType.None)]
 	public class FormClass : IForm, Form
 	{
+		[DispId(0)]
+		public virtual extern Items Items { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+
+		[DispId(1)]
+		public virtual extern string UniqueID { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+
+		[DispId(2)]
+		public virtual extern string TypeEx { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+
+		[DispId(3)]
+		public virtual extern int TypeCount { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+
+		[DispId(4)]
+		public virtual extern int Height { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+
+		[DispId(5)]
+		public virtual extern int Width { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+
+		[DispId(6)]
+		public virtual extern bool Visible { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+
 		/// <summary>
 		/// The DefaultMember attribute names Items, so indexing a form late-bound goes to its item
 		/// collection.

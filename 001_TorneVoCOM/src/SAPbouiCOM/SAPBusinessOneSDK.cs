@@ -267,6 +267,9 @@ namespace SAPbouiCOM
     [Guid("47259CA8-3E5B-4A2E-AD1E-58BA2C3A122D")]
     public class PrintEventInfoClass : IPrintEventInfo, PrintEventInfo
     {
+        [DispId(1)]
+        public virtual extern string FormUID { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(15)]
         public virtual extern void MarkAsPrinted();
@@ -289,6 +292,9 @@ namespace SAPbouiCOM
     [ClassInterface(ClassInterfaceType.None)]
     public class ReportDataInfoClass : IReportDataInfo, ReportDataInfo
     {
+        [DispId(1)]
+        public virtual extern string FormUID { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(10)]
         public virtual extern void RegisterForReport([In] bool bWithProperties);
@@ -386,6 +392,9 @@ namespace SAPbouiCOM
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(6)]
         public virtual extern int GetAppIdFromProcessId([In] int ProcessId);
+
+        [DispId(7)]
+        public virtual extern string AddonIdentifier { [MethodImpl(MethodImplOptions.InternalCall)] [param: MarshalAs(UnmanagedType.BStr)] set; }
     }
 
     [Guid("669964B1-F59F-447A-B386-E22E147AE784")]

@@ -247,6 +247,12 @@ namespace SAPbouiCOM
         [DispId(121)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         bool SendFileToBrowser([In] [MarshalAs(UnmanagedType.BStr)] string fileName);
+
+        [DispId(1)]
+        Menus Menus { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+
+        [DispId(2)]
+        Forms Forms { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
     }
 
     [ComImport]

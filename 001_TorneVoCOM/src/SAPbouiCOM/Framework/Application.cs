@@ -222,7 +222,6 @@ namespace SAPbouiCOM.Framework
             }
             m_fileManager = new B1SFileManagerEx();
             string applicationDir = Assembly.GetEntryAssembly().Location;
-            // Uses a hard-coded backslash separator, so this path is Windows-style.
             this.m_fileManager.B1sPackageName = Path.GetDirectoryName(applicationDir) + FolderSplitter + b1sName;
             this.m_fileManager.Initialize();
         }
@@ -892,7 +891,7 @@ namespace SAPbouiCOM.Framework
         private static readonly string ErrorNoB1S = "b1s file is not found!";
         private static readonly string InvalidFormAttribute = "FormType is missing in FormAttribute";
         private static readonly string InvalidMenu = "Menu item is not vaild, ID: ";
-        private static readonly string FolderSplitter = "\\";
+        private static readonly string FolderSplitter = Path.DirectorySeparatorChar.ToString();
 
         /// <summary>
         /// Used by the parameterless constructor when no connection string is given.

@@ -180,9 +180,9 @@ namespace SAPbouiCOM.Framework
                 return MenuCheckResult.DefaultInvalidResult;
             }
 
-            // This result always reports IsValid as false; only FirstInvalidMenuID varies, and it
-            // is empty when every root-level father passes the check.
-            return new MenuCheckResult(false, GetFirstInvalidMenuUID(ref functor));
+            // FirstInvalidMenuID is empty when every root-level father passes the check.
+            string firstInvalidMenuID = GetFirstInvalidMenuUID(ref functor);
+            return new MenuCheckResult(string.IsNullOrEmpty(firstInvalidMenuID), firstInvalidMenuID);
         }
 
         private string GetFirstInvalidMenuUID(ref IsVaildDelegate functor)

@@ -26,7 +26,7 @@ namespace CYVAVO.JobSchedulerTemplate.Data.Repositories.SAP
 			// null.
 			if (_recordSet.RecordCount == 1)
 			{
-				return "";
+				return _recordSet.Fields.Item(0).Value.ToString();
 			}
 
 			return null;

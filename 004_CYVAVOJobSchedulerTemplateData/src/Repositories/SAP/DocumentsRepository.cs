@@ -20,5 +20,30 @@ namespace CYVAVO.JobSchedulerTemplate.Data.Repositories.SAP
 			_logger = logger;
 			_recordSet = recordSet;
         }
+
+        /// <summary>
+        /// Loads the counting document with this DocEntry through the company's inventory countings
+        /// service.
+        /// </summary>
+        public InventoryCounting CreateInventoryCountingObject(int docEntry)
+        {
+            var service = GetInventoryCountingsService();
+            var parameters = (InventoryCountingParams)service.GetDataInterface(InventoryCountingsServiceDataInterfaces.icsInventoryCountingParams);
+            parameters.DocumentEntry = docEntry;
+            return service.Get(parameters);
+        }
+
+        /// <summary>
+        /// Writes the changed document back through the same service.
+        /// </summary>
+        public void updateInventoryCounting(InventoryCounting document)
+        {
+            GetInventoryCountingsService().Update(document);
+        }
+
+        private InventoryCountingsService GetInventoryCountingsService()
+        {
+            return (InventoryCountingsService)_db.GetCompany().GetCompanyService().GetBusinessService(ServiceTypes.InventoryCountingsService);
+        }
     }
 }

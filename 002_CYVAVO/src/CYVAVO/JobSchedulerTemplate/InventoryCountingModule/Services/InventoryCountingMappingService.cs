@@ -1,9 +1,6 @@
 using System.Text.Json;
-using CYVAVO.JobSchedulerTemplate.Contracts.Interfaces;
-using CYVAVO.JobSchedulerTemplate.InventoryCountingModule.Constants;
 using CYVAVO.JobSchedulerTemplate.InventoryCountingModule.DTOs;
 using CYVAVO.JobSchedulerTemplate.InventoryCountingModule.Interfaces;
-using CYVAVO.JobSchedulerTemplate.SAPSDK;
 using Microsoft.Extensions.Logging;
 
 namespace CYVAVO.JobSchedulerTemplate.InventoryCountingModule.Services

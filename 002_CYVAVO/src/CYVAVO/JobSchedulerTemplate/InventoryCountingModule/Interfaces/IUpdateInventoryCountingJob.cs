@@ -1,0 +1,6 @@
+namespace CYVAVO.JobSchedulerTemplate.InventoryCountingModule.Interfaces;
+
+public interface IUpdateInventoryCountingJob
+{
+    Task RunAsync();
+}
