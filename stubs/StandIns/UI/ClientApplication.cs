@@ -1,6 +1,6 @@
 // Stand-in for the client's Application object of the UI API: it prints every batch, status bar
 // message and message box it receives, keeps the client's menus and forms, runs commands
-// (click a menu, close a form) and raises the client's events for them.
+// (click a menu, open one of its own forms, close a form) and raises the client's events for them.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -123,6 +123,25 @@ namespace StandIns.UI
             ClientForm form = new ClientForm(this, uid, formType, m_forms.NextTypeCount(formType),
                 ReadInt(node, "height"), ReadInt(node, "width"));
             AddItems(form, node);
+            Load(form, node.GetAttribute("visible") == "1");
+        }
+
+        /// <summary>
+        /// Opens one of the client's own forms, as when a user opens a sales order window: 350
+        /// high, 500 wide, with its items "1" and "2".
+        /// </summary>
+        private void OpenForm(string formType)
+        {
+            ClientForm form = new ClientForm(this, "F_" + (++m_formCounter), formType, m_forms.NextTypeCount(formType), 350, 500);
+            form.ItemList.Add(new ClientItem("1"));
+            form.ItemList.Add(new ClientItem("2"));
+            Load(form, true);
+        }
+
+        private void Load(ClientForm form, bool visible)
+        {
+            string uid = form.UniqueID;
+            string formType = form.TypeEx;
             // The form is listed during its load-before event, so the add-on can look it up then.
             m_forms.Add(form);
             if (!m_forms.RaiseBefore(form, (e, a) => e.RaiseLoadBefore(a)))
@@ -133,7 +152,7 @@ namespace StandIns.UI
             }
             Print("form " + uid + " of type " + formType + " loaded with " + form.Items.Count + " items");
             m_forms.RaiseAfter(form, (e, a) => e.RaiseLoadAfter(a));
-            if (node.GetAttribute("visible") == "1")
+            if (visible)
             {
                 form.Visible = true;
             }
@@ -165,8 +184,8 @@ namespace StandIns.UI
         }
 
         /// <summary>
-        /// A command typed to the client: "click MENU_UID", "close FORM_UID" or "company" (the
-        /// user switched to another company).
+        /// A command typed to the client: "click MENU_UID", "open FORM_TYPE" (one of the client's
+        /// own forms), "close FORM_UID" or "company" (the user switched to another company).
         /// </summary>
         public void Execute(string command)
         {
@@ -174,6 +193,10 @@ namespace StandIns.UI
             if (words.Length == 2 && words[0] == "click")
             {
                 ClickMenu(words[1].Trim());
+            }
+            else if (words.Length == 2 && words[0] == "open")
+            {
+                OpenForm(words[1].Trim());
             }
             else if (words.Length == 2 && words[0] == "close")
             {
@@ -197,7 +220,7 @@ namespace StandIns.UI
             }
             else if (words.Length > 0)
             {
-                Print("unknown command: " + command + " (commands: click MENU_UID, close FORM_UID, company)");
+                Print("unknown command: " + command + " (commands: click MENU_UID, open FORM_TYPE, close FORM_UID, company)");
             }
         }
 

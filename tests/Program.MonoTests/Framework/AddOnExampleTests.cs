@@ -61,6 +61,20 @@ namespace Program.MonoTests.Framework
         }
 
         [Fact]
+        public void ClientsOwnSystemAndUdoFormsAreExtended()
+        {
+            string output = RunAddOn(OutputDir, "open 139\nopen UDO_FT_EXAMPLE\nopen 133\nclose F_1\nopen 139\n");
+
+            // Designed for 400 x 600, opened at 350 x 500: the item in the lower right moves up 50 and left 100.
+            Assert.Contains("<form uid=\"F_1\"><items><action type=\"add\"><item uid=\"btnAddOn\" type=\"4\" left=\"300\" top=\"250\"", output);
+            Assert.Contains("client: form F_1 updated, 3 items" + Environment.NewLine + "add-on: sales order form F_1 has 3 items", output);
+            Assert.Contains("client: form F_2 shown" + Environment.NewLine + "add-on: UDO form F_2 has 2 items", output);
+            // Type 133 has no class in the add-on.
+            Assert.Contains("client: form F_3 shown" + Environment.NewLine + "client: form F_1 closed", output);
+            Assert.Contains("add-on: sales order form F_4 has 3 items", output);
+        }
+
+        [Fact]
         public void MenuHandlerFailureIsShownAndTheAddOnKeepsRunning()
         {
             // The package is looked up in the working directory, so here the form cannot be built.
