@@ -9,6 +9,7 @@ namespace SAPbouiCOM
 	/// <summary>
 	/// Default member Item lets the collection be indexed directly; IEnumerable makes foreach work.
 	/// </summary>
+	[ComImport]
 	[ClassInterface(ClassInterfaceType.None)]
 	[DefaultMember("Item")]
 	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
