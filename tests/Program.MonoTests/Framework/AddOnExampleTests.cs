@@ -16,9 +16,9 @@ namespace Program.MonoTests.Framework
         // The test folder itself: the runner may shadow-copy this assembly elsewhere.
         private static readonly string OutputDir = AppDomain.CurrentDomain.BaseDirectory;
 
-        private static string RunAddOn(string workingDir, string commands)
+        private static string RunAddOn(string addOnDir, string workingDir, string commands)
         {
-            ProcessStartInfo start = new ProcessStartInfo("mono", "\"" + Path.Combine(OutputDir, "AddOn.exe") + "\"")
+            ProcessStartInfo start = new ProcessStartInfo("mono", "\"" + Path.Combine(addOnDir, "AddOn.exe") + "\"")
             {
                 WorkingDirectory = workingDir,
                 UseShellExecute = false,
@@ -47,7 +47,7 @@ namespace Program.MonoTests.Framework
         [Fact]
         public void MenuOpensTheUserFormAndClosingItUnloadsIt()
         {
-            string output = RunAddOn(OutputDir, "click AddOn.Hello\nclick AddOn.Hello\nclose F_1\nclick AddOn.Hello\n");
+            string output = RunAddOn(OutputDir, OutputDir, "click AddOn.Hello\nclick AddOn.Hello\nclose F_1\nclick AddOn.Hello\n");
 
             Assert.Contains("<Menu UniqueID=\"AddOn.Hello\" FatherUID=\"AddOn.Menu\" String=\"Hello form\" Type=\"2\"", output);
             Assert.Contains("<form FormType=\"AddOn.HelloForm\"", output);
@@ -58,12 +58,16 @@ namespace Program.MonoTests.Framework
             Assert.True(reopened > 0, output);
             Assert.Contains("add-on: hello form F_2 loaded", output);
             Assert.EndsWith("add-on: stopped" + Environment.NewLine, output);
+
+            // The package is found beside the add-on, whatever the working directory.
+            output = RunAddOn(OutputDir, Path.GetTempPath(), "click AddOn.Hello\n");
+            Assert.Contains("add-on: hello form F_1 loaded", output);
         }
 
         [Fact]
         public void ClientsOwnSystemAndUdoFormsAreExtended()
         {
-            string output = RunAddOn(OutputDir, "open 139\nopen UDO_FT_EXAMPLE\nopen 133\nclose F_1\nopen 139\n");
+            string output = RunAddOn(OutputDir, OutputDir, "open 139\nopen UDO_FT_EXAMPLE\nopen 133\nclose F_1\nopen 139\n");
 
             // Designed for 400 x 600, opened at 350 x 500: the item in the lower right moves up 50 and left 100.
             Assert.Contains("<form uid=\"F_1\"><items><action type=\"add\"><item uid=\"btnAddOn\" type=\"4\" left=\"300\" top=\"250\"", output);
@@ -77,12 +81,19 @@ namespace Program.MonoTests.Framework
         [Fact]
         public void MenuHandlerFailureIsShownAndTheAddOnKeepsRunning()
         {
-            // The package is looked up in the working directory, so here the form cannot be built.
+            // A copy of the add-on without its package: the form cannot be built.
             string emptyDir = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
             Directory.CreateDirectory(emptyDir);
             try
             {
-                string output = RunAddOn(emptyDir, "click AddOn.Hello\nclick AddOn.Hello\n");
+                foreach (string file in Directory.GetFiles(OutputDir))
+                {
+                    if (Path.GetFileName(file) != "AddOn.b1s")
+                    {
+                        File.Copy(file, Path.Combine(emptyDir, Path.GetFileName(file)));
+                    }
+                }
+                string output = RunAddOn(emptyDir, emptyDir, "click AddOn.Hello\nclick AddOn.Hello\n");
 
                 Assert.Contains("client: message box: error:[ b1s file is not found! ]", output);
                 Assert.Equal(2, output.Split(new[] { "b1s file is not found!" }, StringSplitOptions.None).Length - 1);
@@ -90,7 +101,7 @@ namespace Program.MonoTests.Framework
             }
             finally
             {
-                Directory.Delete(emptyDir);
+                Directory.Delete(emptyDir, true);
             }
         }
     }

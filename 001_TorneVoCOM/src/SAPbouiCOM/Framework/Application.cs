@@ -202,8 +202,8 @@ namespace SAPbouiCOM.Framework
         
         private void CurrentDomain_AssemblyLoad(object sender, AssemblyLoadEventArgs args)
         {
-            // Only runs while m_menuBuilder is set; after LoadMenu clears it, assemblies that load
-            // later would dereference null here.
+            // Only runs while m_menuBuilder is set; LoadMenu detaches this handler before clearing
+            // it.
             this.m_menuBuilder.ParseFromOneAssembly(args.LoadedAssembly);
         }
 
@@ -213,10 +213,9 @@ namespace SAPbouiCOM.Framework
 
         private void InitFileManager()
         {
-            // The package is expected as "<entry assembly name>.b1s"; the existence check uses the
-            // working directory, while the path opened below uses the executable's directory.
+            // The package is expected as "<entry assembly name>.b1s" in the executable's directory.
             string b1sName = Assembly.GetEntryAssembly().GetName().Name + B1SNodeConstant.B1S_POSTFIX;
-            if (!File.Exists(b1sName))
+            if (!File.Exists(Path.GetDirectoryName(Assembly.GetEntryAssembly().Location) + FolderSplitter + b1sName))
             {
                 return;
             }
@@ -279,6 +278,7 @@ namespace SAPbouiCOM.Framework
             // remains for reloading.
             SBO_Application.LoadBatchActions(ref m_menuContent);
             //Once the menus are loaded, the MenuBuilder instance can be abandon.
+            AppDomain.CurrentDomain.AssemblyLoad -= this.CurrentDomain_AssemblyLoad;
             this.m_menuBuilder = null;
         }
 
