@@ -171,9 +171,10 @@ namespace SAPbouiCOM.Framework.XmlTemplate
             }
             catch (Exception e)
             {
-                // Serialization failures are swallowed here, so a failed save can leave a
-                // truncated file without telling the caller.
+                // Serialization failures are passed on to the caller; a failed save can still
+                // leave a truncated file.
                 e.ToString(); 
+                throw;
             }
             finally
             {
@@ -193,6 +194,7 @@ namespace SAPbouiCOM.Framework.XmlTemplate
             catch (Exception e)
             {
                 e.ToString();
+                throw;
             }
             finally
             {
@@ -207,7 +209,7 @@ namespace SAPbouiCOM.Framework.XmlTemplate
 
         public object LoadFromXml(Type serType, string filePath)
         {
-            // Load methods rethrow, unlike the save methods, so callers see parse errors.
+            // Load methods rethrow, unlike the string save methods, so callers see parse errors.
             FileStream fs = new FileStream(filePath, FileMode.Open, FileAccess.Read);
             XmlSerializer xs = new XmlSerializer(serType);
             try
@@ -241,6 +243,7 @@ namespace SAPbouiCOM.Framework.XmlTemplate
             catch (Exception e)
             {
                 e.ToString();
+                throw;
             }
             finally
             {
