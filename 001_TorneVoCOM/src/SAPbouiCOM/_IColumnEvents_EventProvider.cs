@@ -2010,7 +2010,13 @@ namespace SAPbouiCOM
 		/// </summary>
 		~_IColumnEvents_EventProvider()
 		{
-			ReleaseSinks();
+			try
+			{
+				ReleaseSinks();
+			}
+			catch(System.Exception)
+			{
+			}
 		}
 
 		/// <summary>
