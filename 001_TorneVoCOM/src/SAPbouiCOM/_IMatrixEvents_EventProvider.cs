@@ -1741,11 +1741,32 @@ namespace SAPbouiCOM
         }
 
         /// <summary>
-        /// Only suppresses finalization. It neither unadvises sinks nor releases the connection
-        /// point, so registered handlers stay connected until they are removed.
+        /// Unadvises every registered sink, releases the connection point and suppresses
+        /// finalization. A later add of any event runs Init again.
         /// </summary>
         public void Dispose()
         {
+            lock(this)
+            {
+                if (m_aEventSinkHelpers != null)
+                {
+                    int cnt = m_aEventSinkHelpers.Count;
+
+                    for(int index=0; index < cnt; index++)
+                    {
+                        SAPbouiCOM._IMatrixEvents_SinkHelper tmp_SinkHelper = 
+                            (SAPbouiCOM._IMatrixEvents_SinkHelper)m_aEventSinkHelpers[(int)index];
+                        m_ConnectionPoint.Unadvise(tmp_SinkHelper.m_dwCookie);
+                    }
+
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
+
+                    m_ConnectionPoint = null;
+
+                    m_aEventSinkHelpers = null;
+                }
+            }
+
             GC.SuppressFinalize(this);
         }
     }
