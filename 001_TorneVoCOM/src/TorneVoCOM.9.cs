@@ -344,7 +344,7 @@ namespace TorneVoCOM {
         /// No Delete is declared for this service, so DispId 13 is skipped and GetList stays at 14;
         /// giving GetList the next free number would call a different member on the server.
         /// </summary>
-        [DispId(13)]
+        [DispId(14)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         BEMReplicationPeriodParamsCollection GetList();
