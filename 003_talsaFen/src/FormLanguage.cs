@@ -174,7 +174,7 @@ namespace talsaFen
         {
             // The grid is read-only, so the check box never toggles by itself. This handler flips
             // the value for clicks in the Visible column.
-            if (e.ColumnIndex != INT_SELGRID_VISIBLEINDEX)
+            if (e.ColumnIndex != INT_SELGRID_VISIBLEINDEX || e.RowIndex < 0)
                 return;
 
             DataGridViewRow row = dgvSelectedLang.Rows[e.RowIndex];

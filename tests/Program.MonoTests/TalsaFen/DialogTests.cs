@@ -123,7 +123,8 @@ namespace Program.MonoTests.TalsaFen
                 },
                 () =>
                 {
-                    // Visible is toggled by a click on its cell.
+                    // Visible is toggled by a click on its cell; a click on its header changes nothing.
+                    Invoke(form, "dgvSelectedLang_CellContentClick", selected, new DataGridViewCellEventArgs(FormLanguage.INT_SELGRID_VISIBLEINDEX, -1));
                     Invoke(form, "dgvSelectedLang_CellContentClick", selected, new DataGridViewCellEventArgs(FormLanguage.INT_SELGRID_VISIBLEINDEX, 1));
                     selected.ClearSelection();
                     selected.Rows[2].Selected = true;
