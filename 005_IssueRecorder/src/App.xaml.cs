@@ -336,6 +336,10 @@ namespace IssueRecorder
 
                 // open the scenario from command line 
                 startWindow = openScenarioWindow(scenarioToOpen);
+                if (startWindow == null)
+                {
+                    startWindow = new MainWindow();
+                }
             }
             else
             {
@@ -815,7 +819,18 @@ namespace IssueRecorder
             var queryObj = results.Current;
             // WMI reports ParentProcessId as uint32, so it is unboxed as uint before the int cast.
             var parentId = (uint)queryObj["ParentProcessId"];
-            var parent = Process.GetProcessById((int)parentId);
+            Process parent;
+            try
+            {
+                parent = Process.GetProcessById((int)parentId);
+            }
+            catch (ArgumentException)
+            {
+                // The launching process is no longer running.
+                App.IsFromB1 = false;
+                B1bitness = 0;
+                return;
+            }
 
             // The comparison is a case-insensitive prefix match on the parent's process name.
             App.IsFromB1 = parent.ProcessName.ToLower().StartsWith("sap business one");
