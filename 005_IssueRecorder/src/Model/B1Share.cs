@@ -30,20 +30,21 @@ namespace IssueRecorder.Model
         public void SaveToConfig()
         {
             string configPath = System.Environment.ExpandEnvironmentVariables(ConfigurationManager.AppSettings["ConfigFilePath"]);
-            // StreamWriter does not create missing folders, so the directory is created first.
+            // File.WriteAllText does not create missing folders, so the directory is created first.
             Directory.CreateDirectory(Path.GetDirectoryName(configPath));
 
-            using (var streamWriter = new StreamWriter(configPath))
+            string fileContent;
+            using (var memoryStream = new MemoryStream())
+            using (var streamWriter = new StreamWriter(memoryStream))
             {
                 var xmlSerializer = new XmlSerializer(this.GetType());
                 xmlSerializer.Serialize(streamWriter, this);
                 streamWriter.Flush();
+                fileContent = Encoding.UTF8.GetString(memoryStream.ToArray());
             }
 
-            // The plain XML is read back, encrypted and written over the same file as one Base64
+            // The plain XML is kept in memory, encrypted and written to the file as one Base64
             // string.
-            var fileContent = File.ReadAllText(configPath);
-
             var bytes = Encoding.UTF8.GetBytes(fileContent);
             // LocalMachine scope ties the data to this computer rather than one user; decrypting
             // needs the same B1_LOG_KEY entropy.
