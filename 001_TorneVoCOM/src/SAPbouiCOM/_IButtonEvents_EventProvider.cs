@@ -731,11 +731,12 @@ namespace SAPbouiCOM
 		}
 
 		/// <summary>
-		/// Only suppresses finalization. It does not Unadvise helpers or release the connection
-		/// point; those happen only through the remove methods.
+		/// Unadvises every registered helper, releases the connection point and suppresses
+		/// finalization.
 		/// </summary>
 		public void Dispose()
 		{
+			EventProviderCleanup.Release(this, ref m_ConnectionPoint, ref m_aEventSinkHelpers, sink => ((_IButtonEvents_SinkHelper)sink).m_dwCookie);
 			System.GC.SuppressFinalize(this);
 		}
 

@@ -1886,7 +1886,7 @@ namespace SAPbouiCOM
 
         public void Dispose()
         {
-            typeof(object).GetMethod("Finalize", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(this, null);
+            EventProviderCleanup.Release(this, ref m_ConnectionPoint, ref m_aEventSinkHelpers, sink => ((_IEventFormEvents_SinkHelper)sink).m_dwCookie);
             GC.SuppressFinalize(this);
         }
     }
