@@ -49,7 +49,7 @@ internal sealed partial class _ICheckBoxEvents_EventProvider : _ICheckBoxEvents_
 		bool mustRelease = false;
 		// The overload with the ref flag lets finally release the lock only when it was really
 		// taken, even if Enter is interrupted.
-		System.Threading.Monitor.Enter((object)this, ref mustRelease);
+		System.Threading.Monitor.Enter(this, ref mustRelease);
 		try
 		{
 			if (m_ConnectionPoint == null)
@@ -72,7 +72,7 @@ internal sealed partial class _ICheckBoxEvents_EventProvider : _ICheckBoxEvents_
 		finally
 		{
 			if (mustRelease)
-				System.Threading.Monitor.Exit((object)this);
+				System.Threading.Monitor.Exit(this);
 		}
 	}
 
@@ -83,7 +83,7 @@ internal sealed partial class _ICheckBoxEvents_EventProvider : _ICheckBoxEvents_
 	public void remove_ClickBefore(SAPbouiCOM._ICheckBoxEvents_ClickBeforeEventHandler h)
 	{
 		bool mustRelease = false;
-		System.Threading.Monitor.Enter((object)this, ref mustRelease);
+		System.Threading.Monitor.Enter(this, ref mustRelease);
 		try
 		{
 			// Null here means no handler is connected at all, so removing is a no-op.
@@ -122,7 +122,7 @@ internal sealed partial class _ICheckBoxEvents_EventProvider : _ICheckBoxEvents_
 		finally
 		{
 			if (mustRelease)
-				System.Threading.Monitor.Exit((object)this);
+				System.Threading.Monitor.Exit(this);
 		}
 	}
 
@@ -132,7 +132,7 @@ internal sealed partial class _ICheckBoxEvents_EventProvider : _ICheckBoxEvents_
 	public void add_ClickAfter(SAPbouiCOM._ICheckBoxEvents_ClickAfterEventHandler h)
 	{
 		bool mustRelease = false;
-		System.Threading.Monitor.Enter((object)this, ref mustRelease);
+		System.Threading.Monitor.Enter(this, ref mustRelease);
 		try
 		{
 			if (m_ConnectionPoint == null)
@@ -151,7 +151,7 @@ internal sealed partial class _ICheckBoxEvents_EventProvider : _ICheckBoxEvents_
 		finally
 		{
 			if (mustRelease)
-				System.Threading.Monitor.Exit((object)this);
+				System.Threading.Monitor.Exit(this);
 		}
 	}
 
@@ -162,7 +162,7 @@ internal sealed partial class _ICheckBoxEvents_EventProvider : _ICheckBoxEvents_
 	public void remove_ClickAfter(SAPbouiCOM._ICheckBoxEvents_ClickAfterEventHandler h)
 	{
 		bool mustRelease = false;
-		System.Threading.Monitor.Enter((object)this, ref mustRelease);
+		System.Threading.Monitor.Enter(this, ref mustRelease);
 		try
 		{
 			if (m_aEventSinkHelpers != null)
@@ -190,7 +190,7 @@ internal sealed partial class _ICheckBoxEvents_EventProvider : _ICheckBoxEvents_
 		finally
 		{
 			if (mustRelease)
-				System.Threading.Monitor.Exit((object)this);
+				System.Threading.Monitor.Exit(this);
 		}
 	}
 
@@ -200,7 +200,7 @@ internal sealed partial class _ICheckBoxEvents_EventProvider : _ICheckBoxEvents_
 	public void add_DoubleClickBefore(SAPbouiCOM._ICheckBoxEvents_DoubleClickBeforeEventHandler h)
 	{
 		bool mustRelease = false;
-		System.Threading.Monitor.Enter((object)this, ref mustRelease);
+		System.Threading.Monitor.Enter(this, ref mustRelease);
 		try
 		{
 			if (m_ConnectionPoint == null)
@@ -219,7 +219,7 @@ internal sealed partial class _ICheckBoxEvents_EventProvider : _ICheckBoxEvents_
 		finally
 		{
 			if (mustRelease)
-				System.Threading.Monitor.Exit((object)this);
+				System.Threading.Monitor.Exit(this);
 		}
 	}
 
@@ -229,7 +229,7 @@ internal sealed partial class _ICheckBoxEvents_EventProvider : _ICheckBoxEvents_
 	public void remove_DoubleClickBefore(SAPbouiCOM._ICheckBoxEvents_DoubleClickBeforeEventHandler h)
 	{
 		bool mustRelease = false;
-		System.Threading.Monitor.Enter((object)this, ref mustRelease);
+		System.Threading.Monitor.Enter(this, ref mustRelease);
 		try
 		{
 			if (m_aEventSinkHelpers != null)
@@ -257,7 +257,7 @@ internal sealed partial class _ICheckBoxEvents_EventProvider : _ICheckBoxEvents_
 		finally
 		{
 			if (mustRelease)
-				System.Threading.Monitor.Exit((object)this);
+				System.Threading.Monitor.Exit(this);
 		}
 	}
 
@@ -267,7 +267,7 @@ internal sealed partial class _ICheckBoxEvents_EventProvider : _ICheckBoxEvents_
 	public void add_DoubleClickAfter(SAPbouiCOM._ICheckBoxEvents_DoubleClickAfterEventHandler h)
 	{
 		bool mustRelease = false;
-		System.Threading.Monitor.Enter((object)this, ref mustRelease);
+		System.Threading.Monitor.Enter(this, ref mustRelease);
 		try
 		{
 			if (m_ConnectionPoint == null)
@@ -286,7 +286,7 @@ internal sealed partial class _ICheckBoxEvents_EventProvider : _ICheckBoxEvents_
 		finally
 		{
 			if (mustRelease)
-				System.Threading.Monitor.Exit((object)this);
+				System.Threading.Monitor.Exit(this);
 		}
 	}
 
@@ -296,7 +296,7 @@ internal sealed partial class _ICheckBoxEvents_EventProvider : _ICheckBoxEvents_
 	public void remove_DoubleClickAfter(SAPbouiCOM._ICheckBoxEvents_DoubleClickAfterEventHandler h)
 	{
 		bool mustRelease = false;
-		System.Threading.Monitor.Enter((object)this, ref mustRelease);
+		System.Threading.Monitor.Enter(this, ref mustRelease);
 		try
 		{
 			if (m_aEventSinkHelpers != null)
@@ -324,7 +324,7 @@ internal sealed partial class _ICheckBoxEvents_EventProvider : _ICheckBoxEvents_
 		finally
 		{
 			if (mustRelease)
-				System.Threading.Monitor.Exit((object)this);
+				System.Threading.Monitor.Exit(this);
 		}
 	}
 
@@ -334,7 +334,7 @@ internal sealed partial class _ICheckBoxEvents_EventProvider : _ICheckBoxEvents_
 	public void add_PressedBefore(SAPbouiCOM._ICheckBoxEvents_PressedBeforeEventHandler h)
 	{
 		bool mustRelease = false;
-		System.Threading.Monitor.Enter((object)this, ref mustRelease);
+		System.Threading.Monitor.Enter(this, ref mustRelease);
 		try
 		{
 			if (m_ConnectionPoint == null)
@@ -353,7 +353,7 @@ internal sealed partial class _ICheckBoxEvents_EventProvider : _ICheckBoxEvents_
 		finally
 		{
 			if (mustRelease)
-				System.Threading.Monitor.Exit((object)this);
+				System.Threading.Monitor.Exit(this);
 		}
 	}
 
@@ -363,7 +363,7 @@ internal sealed partial class _ICheckBoxEvents_EventProvider : _ICheckBoxEvents_
 	public void remove_PressedBefore(SAPbouiCOM._ICheckBoxEvents_PressedBeforeEventHandler h)
 	{
 		bool mustRelease = false;
-		System.Threading.Monitor.Enter((object)this, ref mustRelease);
+		System.Threading.Monitor.Enter(this, ref mustRelease);
 		try
 		{
 			if (m_aEventSinkHelpers != null)
@@ -391,7 +391,7 @@ internal sealed partial class _ICheckBoxEvents_EventProvider : _ICheckBoxEvents_
 		finally
 		{
 			if (mustRelease)
-				System.Threading.Monitor.Exit((object)this);
+				System.Threading.Monitor.Exit(this);
 		}
 	}
 
@@ -401,7 +401,7 @@ internal sealed partial class _ICheckBoxEvents_EventProvider : _ICheckBoxEvents_
 	public void add_PressedAfter(SAPbouiCOM._ICheckBoxEvents_PressedAfterEventHandler h)
 	{
 		bool mustRelease = false;
-		System.Threading.Monitor.Enter((object)this, ref mustRelease);
+		System.Threading.Monitor.Enter(this, ref mustRelease);
 		try
 		{
 			if (m_ConnectionPoint == null)
@@ -420,7 +420,7 @@ internal sealed partial class _ICheckBoxEvents_EventProvider : _ICheckBoxEvents_
 		finally
 		{
 			if (mustRelease)
-				System.Threading.Monitor.Exit((object)this);
+				System.Threading.Monitor.Exit(this);
 		}
 	}
 
@@ -430,7 +430,7 @@ internal sealed partial class _ICheckBoxEvents_EventProvider : _ICheckBoxEvents_
 	public void remove_PressedAfter(SAPbouiCOM._ICheckBoxEvents_PressedAfterEventHandler h)
 	{
 		bool mustRelease = false;
-		System.Threading.Monitor.Enter((object)this, ref mustRelease);
+		System.Threading.Monitor.Enter(this, ref mustRelease);
 		try
 		{
 			if (m_aEventSinkHelpers != null)
@@ -458,7 +458,7 @@ internal sealed partial class _ICheckBoxEvents_EventProvider : _ICheckBoxEvents_
 		finally
 		{
 			if (mustRelease)
-				System.Threading.Monitor.Exit((object)this);
+				System.Threading.Monitor.Exit(this);
 		}
 	}
 
@@ -468,7 +468,7 @@ internal sealed partial class _ICheckBoxEvents_EventProvider : _ICheckBoxEvents_
 	public void add_KeyDownBefore(SAPbouiCOM._ICheckBoxEvents_KeyDownBeforeEventHandler h)
 	{
 		bool mustRelease = false;
-		System.Threading.Monitor.Enter((object)this, ref mustRelease);
+		System.Threading.Monitor.Enter(this, ref mustRelease);
 		try
 		{
 			if (m_ConnectionPoint == null)
@@ -487,7 +487,7 @@ internal sealed partial class _ICheckBoxEvents_EventProvider : _ICheckBoxEvents_
 		finally
 		{
 			if (mustRelease)
-				System.Threading.Monitor.Exit((object)this);
+				System.Threading.Monitor.Exit(this);
 		}
 	}
 
@@ -497,7 +497,7 @@ internal sealed partial class _ICheckBoxEvents_EventProvider : _ICheckBoxEvents_
 	public void remove_KeyDownBefore(SAPbouiCOM._ICheckBoxEvents_KeyDownBeforeEventHandler h)
 	{
 		bool mustRelease = false;
-		System.Threading.Monitor.Enter((object)this, ref mustRelease);
+		System.Threading.Monitor.Enter(this, ref mustRelease);
 		try
 		{
 			if (m_aEventSinkHelpers != null)
@@ -525,7 +525,7 @@ internal sealed partial class _ICheckBoxEvents_EventProvider : _ICheckBoxEvents_
 		finally
 		{
 			if (mustRelease)
-				System.Threading.Monitor.Exit((object)this);
+				System.Threading.Monitor.Exit(this);
 		}
 	}
 
@@ -535,7 +535,7 @@ internal sealed partial class _ICheckBoxEvents_EventProvider : _ICheckBoxEvents_
 	public void add_KeyDownAfter(SAPbouiCOM._ICheckBoxEvents_KeyDownAfterEventHandler h)
 	{
 		bool mustRelease = false;
-		System.Threading.Monitor.Enter((object)this, ref mustRelease);
+		System.Threading.Monitor.Enter(this, ref mustRelease);
 		try
 		{
 			if (m_ConnectionPoint == null)
@@ -554,7 +554,7 @@ internal sealed partial class _ICheckBoxEvents_EventProvider : _ICheckBoxEvents_
 		finally
 		{
 			if (mustRelease)
-				System.Threading.Monitor.Exit((object)this);
+				System.Threading.Monitor.Exit(this);
 		}
 	}
 
@@ -564,7 +564,7 @@ internal sealed partial class _ICheckBoxEvents_EventProvider : _ICheckBoxEvents_
 	public void remove_KeyDownAfter(SAPbouiCOM._ICheckBoxEvents_KeyDownAfterEventHandler h)
 	{
 		bool mustRelease = false;
-		System.Threading.Monitor.Enter((object)this, ref mustRelease);
+		System.Threading.Monitor.Enter(this, ref mustRelease);
 		try
 		{
 			if (m_aEventSinkHelpers != null)
@@ -592,7 +592,7 @@ internal sealed partial class _ICheckBoxEvents_EventProvider : _ICheckBoxEvents_
 		finally
 		{
 			if (mustRelease)
-				System.Threading.Monitor.Exit((object)this);
+				System.Threading.Monitor.Exit(this);
 		}
     }
 

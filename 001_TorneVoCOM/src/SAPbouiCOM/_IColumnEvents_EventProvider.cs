@@ -2041,7 +2041,7 @@ namespace SAPbouiCOM
 
 				// This runs once after all cookies are unadvised, because Unadvise needs the live
 				// connection point.
-				System.Runtime.InteropServices.Marshal.ReleaseComObject((System.Object)m_ConnectionPoint);
+				System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
 
 				// Clearing both fields lets a later add_ call re-run Init and start a new
 				// subscription set.

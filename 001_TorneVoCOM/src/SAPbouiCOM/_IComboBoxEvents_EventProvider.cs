@@ -52,7 +52,7 @@ namespace SAPbouiCOM
             {
                 // All add and remove methods lock this instance, so the list, the connection point
                 // and the release step change together.
-                Monitor.Enter((object)this, ref lockTaken);
+                Monitor.Enter(this, ref lockTaken);
                 if (this.m_ConnectionPoint == null)
                 {
                     this.Init();
@@ -70,7 +70,7 @@ namespace SAPbouiCOM
             {
                 if (lockTaken)
                 {
-                    Monitor.Exit((object)this);
+                    Monitor.Exit(this);
                 }
             }
         }
@@ -84,7 +84,7 @@ namespace SAPbouiCOM
             bool lockTaken = false;
             try
             {
-                Monitor.Enter((object)this, ref lockTaken);
+                Monitor.Enter(this, ref lockTaken);
                 // Null when nothing is subscribed, so remove before add or after the final release
                 // is a no-op.
                 if (this.m_aEventSinkHelpers != null)
@@ -126,7 +126,7 @@ namespace SAPbouiCOM
             {
                 if (lockTaken)
                 {
-                    Monitor.Exit((object)this);
+                    Monitor.Exit(this);
                 }
             }
         }
@@ -140,7 +140,7 @@ namespace SAPbouiCOM
             bool lockTaken = false;
             try
             {
-                Monitor.Enter((object)this, ref lockTaken);
+                Monitor.Enter(this, ref lockTaken);
                 if (this.m_ConnectionPoint == null)
                 {
                     this.Init();
@@ -154,7 +154,7 @@ namespace SAPbouiCOM
             {
                 if (lockTaken)
                 {
-                    Monitor.Exit((object)this);
+                    Monitor.Exit(this);
                 }
             }
         }
@@ -168,7 +168,7 @@ namespace SAPbouiCOM
             bool lockTaken = false;
             try
             {
-                Monitor.Enter((object)this, ref lockTaken);
+                Monitor.Enter(this, ref lockTaken);
                 if (this.m_aEventSinkHelpers != null)
                 {
                     var count = this.m_aEventSinkHelpers.Count;
@@ -198,7 +198,7 @@ namespace SAPbouiCOM
             {
                 if (lockTaken)
                 {
-                    Monitor.Exit((object)this);
+                    Monitor.Exit(this);
                 }
             }
         }
@@ -212,7 +212,7 @@ namespace SAPbouiCOM
             bool lockTaken = false;
             try
             {
-                Monitor.Enter((object)this, ref lockTaken);
+                Monitor.Enter(this, ref lockTaken);
                 if (this.m_ConnectionPoint == null)
                 {
                     this.Init();
@@ -226,7 +226,7 @@ namespace SAPbouiCOM
             {
                 if (lockTaken)
                 {
-                    Monitor.Exit((object)this);
+                    Monitor.Exit(this);
                 }
             }
         }
@@ -240,7 +240,7 @@ namespace SAPbouiCOM
             bool lockTaken = false;
             try
             {
-                Monitor.Enter((object)this, ref lockTaken);
+                Monitor.Enter(this, ref lockTaken);
                 if (this.m_aEventSinkHelpers != null)
                 {
                     var count = this.m_aEventSinkHelpers.Count;
@@ -270,7 +270,7 @@ namespace SAPbouiCOM
             {
                 if (lockTaken)
                 {
-                    Monitor.Exit((object)this);
+                    Monitor.Exit(this);
                 }
             }
         }
@@ -283,7 +283,7 @@ namespace SAPbouiCOM
             bool lockTaken = false;
             try
             {
-                Monitor.Enter((object)this, ref lockTaken);
+                Monitor.Enter(this, ref lockTaken);
                 if (this.m_ConnectionPoint == null)
                 {
                     this.Init();
@@ -297,7 +297,7 @@ namespace SAPbouiCOM
             {
                 if (lockTaken)
                 {
-                    Monitor.Exit((object)this);
+                    Monitor.Exit(this);
                 }
             }
         }
@@ -310,7 +310,7 @@ namespace SAPbouiCOM
             bool lockTaken = false;
             try
             {
-                Monitor.Enter((object)this, ref lockTaken);
+                Monitor.Enter(this, ref lockTaken);
                 if (this.m_aEventSinkHelpers != null)
                 {
                     var count = this.m_aEventSinkHelpers.Count;
@@ -340,7 +340,7 @@ namespace SAPbouiCOM
             {
                 if (lockTaken)
                 {
-                    Monitor.Exit((object)this);
+                    Monitor.Exit(this);
                 }
             }
         }
@@ -354,7 +354,7 @@ namespace SAPbouiCOM
             bool lockTaken = false;
             try
             {
-                Monitor.Enter((object)this, ref lockTaken);
+                Monitor.Enter(this, ref lockTaken);
                 if (this.m_ConnectionPoint == null)
                 {
                     this.Init();
@@ -368,7 +368,7 @@ namespace SAPbouiCOM
             {
                 if (lockTaken)
                 {
-                    Monitor.Exit((object)this);
+                    Monitor.Exit(this);
                 }
             }
         }
@@ -381,7 +381,7 @@ namespace SAPbouiCOM
             bool lockTaken = false;
             try
             {
-                Monitor.Enter((object)this, ref lockTaken);
+                Monitor.Enter(this, ref lockTaken);
                 if (this.m_aEventSinkHelpers != null)
                 {
                     var count = this.m_aEventSinkHelpers.Count;
@@ -411,7 +411,7 @@ namespace SAPbouiCOM
             {
                 if (lockTaken)
                 {
-                    Monitor.Exit((object)this);
+                    Monitor.Exit(this);
                 }
             }
         }
@@ -424,7 +424,7 @@ namespace SAPbouiCOM
             bool lockTaken = false;
             try
             {
-                Monitor.Enter((object)this, ref lockTaken);
+                Monitor.Enter(this, ref lockTaken);
                 if (this.m_ConnectionPoint == null)
                 {
                     this.Init();
@@ -438,7 +438,7 @@ namespace SAPbouiCOM
             {
                 if (lockTaken)
                 {
-                    Monitor.Exit((object)this);
+                    Monitor.Exit(this);
                 }
             }
         }
@@ -451,7 +451,7 @@ namespace SAPbouiCOM
             bool lockTaken = false;
             try
             {
-                Monitor.Enter((object)this, ref lockTaken);
+                Monitor.Enter(this, ref lockTaken);
                 if (this.m_aEventSinkHelpers != null)
                 {
                     var count = this.m_aEventSinkHelpers.Count;
@@ -481,7 +481,7 @@ namespace SAPbouiCOM
             {
                 if (lockTaken)
                 {
-                    Monitor.Exit((object)this);
+                    Monitor.Exit(this);
                 }
             }
         }
@@ -494,7 +494,7 @@ namespace SAPbouiCOM
             bool lockTaken = false;
             try
             {
-                Monitor.Enter((object)this, ref lockTaken);
+                Monitor.Enter(this, ref lockTaken);
                 if (this.m_ConnectionPoint == null)
                 {
                     this.Init();
@@ -508,7 +508,7 @@ namespace SAPbouiCOM
             {
                 if (lockTaken)
                 {
-                    Monitor.Exit((object)this);
+                    Monitor.Exit(this);
                 }
             }
         }
@@ -521,7 +521,7 @@ namespace SAPbouiCOM
             bool lockTaken = false;
             try
             {
-                Monitor.Enter((object)this, ref lockTaken);
+                Monitor.Enter(this, ref lockTaken);
                 if (this.m_aEventSinkHelpers != null)
                 {
                     var count = this.m_aEventSinkHelpers.Count;
@@ -551,7 +551,7 @@ namespace SAPbouiCOM
             {
                 if (lockTaken)
                 {
-                    Monitor.Exit((object)this);
+                    Monitor.Exit(this);
                 }
             }
         }
@@ -564,7 +564,7 @@ namespace SAPbouiCOM
             bool lockTaken = false;
             try
             {
-                Monitor.Enter((object)this, ref lockTaken);
+                Monitor.Enter(this, ref lockTaken);
                 if (this.m_ConnectionPoint == null)
                 {
                     this.Init();
@@ -578,7 +578,7 @@ namespace SAPbouiCOM
             {
                 if (lockTaken)
                 {
-                    Monitor.Exit((object)this);
+                    Monitor.Exit(this);
                 }
             }
         }
@@ -591,7 +591,7 @@ namespace SAPbouiCOM
             bool lockTaken = false;
             try
             {
-                Monitor.Enter((object)this, ref lockTaken);
+                Monitor.Enter(this, ref lockTaken);
                 if (this.m_aEventSinkHelpers != null)
                 {
                     var count = this.m_aEventSinkHelpers.Count;
@@ -621,7 +621,7 @@ namespace SAPbouiCOM
             {
                 if (lockTaken)
                 {
-                    Monitor.Exit((object)this);
+                    Monitor.Exit(this);
                 }
             }
         }
@@ -635,7 +635,7 @@ namespace SAPbouiCOM
             bool lockTaken = false;
             try
             {
-                Monitor.Enter((object)this, ref lockTaken);
+                Monitor.Enter(this, ref lockTaken);
                 if (this.m_ConnectionPoint == null)
                 {
                     this.Init();
@@ -649,7 +649,7 @@ namespace SAPbouiCOM
             {
                 if (lockTaken)
                 {
-                    Monitor.Exit((object)this);
+                    Monitor.Exit(this);
                 }
             }
         }
@@ -662,7 +662,7 @@ namespace SAPbouiCOM
             bool lockTaken = false;
             try
             {
-                Monitor.Enter((object)this, ref lockTaken);
+                Monitor.Enter(this, ref lockTaken);
                 if (this.m_aEventSinkHelpers != null)
                 {
                     var count = this.m_aEventSinkHelpers.Count;
@@ -692,7 +692,7 @@ namespace SAPbouiCOM
             {
                 if (lockTaken)
                 {
-                    Monitor.Exit((object)this);
+                    Monitor.Exit(this);
                 }
             }
         }
@@ -705,7 +705,7 @@ namespace SAPbouiCOM
             bool lockTaken = false;
             try
             {
-                Monitor.Enter((object)this, ref lockTaken);
+                Monitor.Enter(this, ref lockTaken);
                 if (this.m_ConnectionPoint == null)
                 {
                     this.Init();
@@ -719,7 +719,7 @@ namespace SAPbouiCOM
             {
                 if (lockTaken)
                 {
-                    Monitor.Exit((object)this);
+                    Monitor.Exit(this);
                 }
             }
         }
@@ -732,7 +732,7 @@ namespace SAPbouiCOM
             bool lockTaken = false;
             try
             {
-                Monitor.Enter((object)this, ref lockTaken);
+                Monitor.Enter(this, ref lockTaken);
                 if (this.m_aEventSinkHelpers != null)
                 {
                     var count = this.m_aEventSinkHelpers.Count;
@@ -762,7 +762,7 @@ namespace SAPbouiCOM
             {
                 if (lockTaken)
                 {
-                    Monitor.Exit((object)this);
+                    Monitor.Exit(this);
                 }
             }
         }
@@ -775,7 +775,7 @@ namespace SAPbouiCOM
             bool lockTaken = false;
             try
             {
-                Monitor.Enter((object)this, ref lockTaken);
+                Monitor.Enter(this, ref lockTaken);
                 if (this.m_ConnectionPoint == null)
                 {
                     this.Init();
@@ -789,7 +789,7 @@ namespace SAPbouiCOM
             {
                 if (lockTaken)
                 {
-                    Monitor.Exit((object)this);
+                    Monitor.Exit(this);
                 }
             }
         }
@@ -802,7 +802,7 @@ namespace SAPbouiCOM
             bool lockTaken = false;
             try
             {
-                Monitor.Enter((object)this, ref lockTaken);
+                Monitor.Enter(this, ref lockTaken);
                 if (this.m_aEventSinkHelpers != null)
                 {
                     var count = this.m_aEventSinkHelpers.Count;
@@ -832,7 +832,7 @@ namespace SAPbouiCOM
             {
                 if (lockTaken)
                 {
-                    Monitor.Exit((object)this);
+                    Monitor.Exit(this);
                 }
             }
         }
@@ -845,7 +845,7 @@ namespace SAPbouiCOM
             bool lockTaken = false;
             try
             {
-                Monitor.Enter((object)this, ref lockTaken);
+                Monitor.Enter(this, ref lockTaken);
                 if (this.m_ConnectionPoint == null)
                 {
                     this.Init();
@@ -859,7 +859,7 @@ namespace SAPbouiCOM
             {
                 if (lockTaken)
                 {
-                    Monitor.Exit((object)this);
+                    Monitor.Exit(this);
                 }
             }
         }
@@ -872,7 +872,7 @@ namespace SAPbouiCOM
             bool lockTaken = false;
             try
             {
-                Monitor.Enter((object)this, ref lockTaken);
+                Monitor.Enter(this, ref lockTaken);
                 if (this.m_aEventSinkHelpers != null)
                 {
                     var count = this.m_aEventSinkHelpers.Count;
@@ -902,7 +902,7 @@ namespace SAPbouiCOM
             {
                 if (lockTaken)
                 {
-                    Monitor.Exit((object)this);
+                    Monitor.Exit(this);
                 }
             }
         }
@@ -922,7 +922,7 @@ namespace SAPbouiCOM
         public void Dispose()
         {
             this.Finalize();
-            GC.SuppressFinalize((object)this);
+            GC.SuppressFinalize(this);
         }
     }
 }

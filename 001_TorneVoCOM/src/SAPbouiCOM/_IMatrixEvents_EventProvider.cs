@@ -109,7 +109,7 @@ namespace SAPbouiCOM
                     for(int index=0; index < cnt; index++)
                     {
                         SAPbouiCOM._IMatrixEvents_SinkHelper tmp_SinkHelper = 
-                            (SAPbouiCOM._IMatrixEvents_SinkHelper)m_aEventSinkHelpers[(int)index];
+                            (SAPbouiCOM._IMatrixEvents_SinkHelper)m_aEventSinkHelpers[index];
                         // The add methods here set exactly one delegate field on each helper they
                         // create. The null check passes over helpers made for other events before
                         // Equals is reached. Delegate equality compares target and method, so a
@@ -194,7 +194,7 @@ namespace SAPbouiCOM
                     for(int index=0; index < cnt; index++)
                     {
                         SAPbouiCOM._IMatrixEvents_SinkHelper tmp_SinkHelper = 
-                            (SAPbouiCOM._IMatrixEvents_SinkHelper)m_aEventSinkHelpers[(int)index];
+                            (SAPbouiCOM._IMatrixEvents_SinkHelper)m_aEventSinkHelpers[index];
                         if ((tmp_SinkHelper.m_ClickAfterDelegate != null) && 
                             (tmp_SinkHelper.m_ClickAfterDelegate.Equals(Delegate)) == true)
                         {
@@ -256,7 +256,7 @@ namespace SAPbouiCOM
                     for(int index=0; index < cnt; index++)
                     {
                         SAPbouiCOM._IMatrixEvents_SinkHelper tmp_SinkHelper = 
-                            (SAPbouiCOM._IMatrixEvents_SinkHelper)m_aEventSinkHelpers[(int)index];
+                            (SAPbouiCOM._IMatrixEvents_SinkHelper)m_aEventSinkHelpers[index];
                         if ((tmp_SinkHelper.m_DoubleClickBeforeDelegate != null) && 
                             (tmp_SinkHelper.m_DoubleClickBeforeDelegate.Equals(Delegate)) == true)
                         {
@@ -317,7 +317,7 @@ namespace SAPbouiCOM
                     for(int index=0; index < cnt; index++)
                     {
                         SAPbouiCOM._IMatrixEvents_SinkHelper tmp_SinkHelper = 
-                            (SAPbouiCOM._IMatrixEvents_SinkHelper)m_aEventSinkHelpers[(int)index];
+                            (SAPbouiCOM._IMatrixEvents_SinkHelper)m_aEventSinkHelpers[index];
                         if ((tmp_SinkHelper.m_DoubleClickAfterDelegate != null) && 
                             (tmp_SinkHelper.m_DoubleClickAfterDelegate.Equals(Delegate)) == true)
                         {
@@ -378,7 +378,7 @@ namespace SAPbouiCOM
                     for(int index=0; index < cnt; index++)
                     {
                         SAPbouiCOM._IMatrixEvents_SinkHelper tmp_SinkHelper = 
-                            (SAPbouiCOM._IMatrixEvents_SinkHelper)m_aEventSinkHelpers[(int)index];
+                            (SAPbouiCOM._IMatrixEvents_SinkHelper)m_aEventSinkHelpers[index];
                         if ((tmp_SinkHelper.m_PressedBeforeDelegate != null) && 
                             (tmp_SinkHelper.m_PressedBeforeDelegate.Equals(Delegate)) == true)
                         {
@@ -439,7 +439,7 @@ namespace SAPbouiCOM
                     for(int index=0; index < cnt; index++)
                     {
                         SAPbouiCOM._IMatrixEvents_SinkHelper tmp_SinkHelper = 
-                            (SAPbouiCOM._IMatrixEvents_SinkHelper)m_aEventSinkHelpers[(int)index];
+                            (SAPbouiCOM._IMatrixEvents_SinkHelper)m_aEventSinkHelpers[index];
                         if ((tmp_SinkHelper.m_PressedAfterDelegate != null) && 
                             (tmp_SinkHelper.m_PressedAfterDelegate.Equals(Delegate)) == true)
                         {
@@ -499,7 +499,7 @@ namespace SAPbouiCOM
                     for(int index=0; index < cnt; index++)
                     {
                         SAPbouiCOM._IMatrixEvents_SinkHelper tmp_SinkHelper = 
-                            (SAPbouiCOM._IMatrixEvents_SinkHelper)m_aEventSinkHelpers[(int)index];
+                            (SAPbouiCOM._IMatrixEvents_SinkHelper)m_aEventSinkHelpers[index];
                         if ((tmp_SinkHelper.m_KeyDownBeforeDelegate != null) && 
                             (tmp_SinkHelper.m_KeyDownBeforeDelegate.Equals(Delegate)) == true)
                         {
@@ -561,7 +561,7 @@ namespace SAPbouiCOM
                     for(int index=0; index < cnt; index++)
                     {
                         SAPbouiCOM._IMatrixEvents_SinkHelper tmp_SinkHelper = 
-                            (SAPbouiCOM._IMatrixEvents_SinkHelper)m_aEventSinkHelpers[(int)index];
+                            (SAPbouiCOM._IMatrixEvents_SinkHelper)m_aEventSinkHelpers[index];
                         if ((tmp_SinkHelper.m_KeyDownAfterDelegate != null) && 
                             (tmp_SinkHelper.m_KeyDownAfterDelegate.Equals(Delegate)) == true)
                         {
@@ -621,7 +621,7 @@ namespace SAPbouiCOM
                     for(int index=0; index < cnt; index++)
                     {
                         SAPbouiCOM._IMatrixEvents_SinkHelper tmp_SinkHelper = 
-                            (SAPbouiCOM._IMatrixEvents_SinkHelper)m_aEventSinkHelpers[(int)index];
+                            (SAPbouiCOM._IMatrixEvents_SinkHelper)m_aEventSinkHelpers[index];
                         if ((tmp_SinkHelper.m_GotFocusAfterDelegate != null) && 
                             (tmp_SinkHelper.m_GotFocusAfterDelegate.Equals(Delegate)) == true)
                         {
@@ -681,7 +681,7 @@ namespace SAPbouiCOM
                     for(int index=0; index < cnt; index++)
                     {
                         SAPbouiCOM._IMatrixEvents_SinkHelper tmp_SinkHelper = 
-                            (SAPbouiCOM._IMatrixEvents_SinkHelper)m_aEventSinkHelpers[(int)index];
+                            (SAPbouiCOM._IMatrixEvents_SinkHelper)m_aEventSinkHelpers[index];
                         if ((tmp_SinkHelper.m_LostFocusAfterDelegate != null) && 
                             (tmp_SinkHelper.m_LostFocusAfterDelegate.Equals(Delegate)) == true)
                         {
@@ -741,7 +741,7 @@ namespace SAPbouiCOM
                     for(int index=0; index < cnt; index++)
                     {
                         SAPbouiCOM._IMatrixEvents_SinkHelper tmp_SinkHelper = 
-                            (SAPbouiCOM._IMatrixEvents_SinkHelper)m_aEventSinkHelpers[(int)index];
+                            (SAPbouiCOM._IMatrixEvents_SinkHelper)m_aEventSinkHelpers[index];
                         if ((tmp_SinkHelper.m_ValidateBeforeDelegate != null) && 
                             (tmp_SinkHelper.m_ValidateBeforeDelegate.Equals(Delegate)) == true)
                         {
@@ -801,7 +801,7 @@ namespace SAPbouiCOM
                     for(int index=0; index < cnt; index++)
                     {
                         SAPbouiCOM._IMatrixEvents_SinkHelper tmp_SinkHelper = 
-                            (SAPbouiCOM._IMatrixEvents_SinkHelper)m_aEventSinkHelpers[(int)index];
+                            (SAPbouiCOM._IMatrixEvents_SinkHelper)m_aEventSinkHelpers[index];
                         if ((tmp_SinkHelper.m_ValidateAfterDelegate != null) && 
                             (tmp_SinkHelper.m_ValidateAfterDelegate.Equals(Delegate)) == true)
                         {
@@ -861,7 +861,7 @@ namespace SAPbouiCOM
                     for(int index=0; index < cnt; index++)
                     {
                         SAPbouiCOM._IMatrixEvents_SinkHelper tmp_SinkHelper = 
-                            (SAPbouiCOM._IMatrixEvents_SinkHelper)m_aEventSinkHelpers[(int)index];
+                            (SAPbouiCOM._IMatrixEvents_SinkHelper)m_aEventSinkHelpers[index];
                         if ((tmp_SinkHelper.m_ChooseFromListBeforeDelegate != null) && 
                             (tmp_SinkHelper.m_ChooseFromListBeforeDelegate.Equals(Delegate)) == true)
                         {
@@ -922,7 +922,7 @@ namespace SAPbouiCOM
                     for(int index=0; index < cnt; index++)
                     {
                         SAPbouiCOM._IMatrixEvents_SinkHelper tmp_SinkHelper = 
-                            (SAPbouiCOM._IMatrixEvents_SinkHelper)m_aEventSinkHelpers[(int)index];
+                            (SAPbouiCOM._IMatrixEvents_SinkHelper)m_aEventSinkHelpers[index];
                         if ((tmp_SinkHelper.m_ChooseFromListAfterDelegate != null) && 
                             (tmp_SinkHelper.m_ChooseFromListAfterDelegate.Equals(Delegate)) == true)
                         {
@@ -982,7 +982,7 @@ namespace SAPbouiCOM
                     for(int index=0; index < cnt; index++)
                     {
                         SAPbouiCOM._IMatrixEvents_SinkHelper tmp_SinkHelper = 
-                            (SAPbouiCOM._IMatrixEvents_SinkHelper)m_aEventSinkHelpers[(int)index];
+                            (SAPbouiCOM._IMatrixEvents_SinkHelper)m_aEventSinkHelpers[index];
                         if ((tmp_SinkHelper.m_PickerClickedBeforeDelegate != null) && 
                             (tmp_SinkHelper.m_PickerClickedBeforeDelegate.Equals(Delegate)) == true)
                         {
@@ -1042,7 +1042,7 @@ namespace SAPbouiCOM
                     for(int index=0; index < cnt; index++)
                     {
                         SAPbouiCOM._IMatrixEvents_SinkHelper tmp_SinkHelper = 
-                            (SAPbouiCOM._IMatrixEvents_SinkHelper)m_aEventSinkHelpers[(int)index];
+                            (SAPbouiCOM._IMatrixEvents_SinkHelper)m_aEventSinkHelpers[index];
                         if ((tmp_SinkHelper.m_ComboSelectBeforeDelegate != null) && 
                             (tmp_SinkHelper.m_ComboSelectBeforeDelegate.Equals(Delegate)) == true)
                         {
@@ -1103,7 +1103,7 @@ namespace SAPbouiCOM
                     for(int index=0; index < cnt; index++)
                     {
                         SAPbouiCOM._IMatrixEvents_SinkHelper tmp_SinkHelper = 
-                            (SAPbouiCOM._IMatrixEvents_SinkHelper)m_aEventSinkHelpers[(int)index];
+                            (SAPbouiCOM._IMatrixEvents_SinkHelper)m_aEventSinkHelpers[index];
                         if ((tmp_SinkHelper.m_ComboSelectAfterDelegate != null) && 
                             (tmp_SinkHelper.m_ComboSelectAfterDelegate.Equals(Delegate)) == true)
                         {
@@ -1163,7 +1163,7 @@ namespace SAPbouiCOM
                     for(int index=0; index < cnt; index++)
                     {
                         SAPbouiCOM._IMatrixEvents_SinkHelper tmp_SinkHelper = 
-                            (SAPbouiCOM._IMatrixEvents_SinkHelper)m_aEventSinkHelpers[(int)index];
+                            (SAPbouiCOM._IMatrixEvents_SinkHelper)m_aEventSinkHelpers[index];
                         if ((tmp_SinkHelper.m_LinkPressedBeforeDelegate != null) && 
                             (tmp_SinkHelper.m_LinkPressedBeforeDelegate.Equals(Delegate)) == true)
                         {
@@ -1223,7 +1223,7 @@ namespace SAPbouiCOM
                     for(int index=0; index < cnt; index++)
                     {
                         SAPbouiCOM._IMatrixEvents_SinkHelper tmp_SinkHelper = 
-                            (SAPbouiCOM._IMatrixEvents_SinkHelper)m_aEventSinkHelpers[(int)index];
+                            (SAPbouiCOM._IMatrixEvents_SinkHelper)m_aEventSinkHelpers[index];
                         if ((tmp_SinkHelper.m_LinkPressedAfterDelegate != null) && 
                             (tmp_SinkHelper.m_LinkPressedAfterDelegate.Equals(Delegate)) == true)
                         {
@@ -1283,7 +1283,7 @@ namespace SAPbouiCOM
                     for(int index=0; index < cnt; index++)
                     {
                         SAPbouiCOM._IMatrixEvents_SinkHelper tmp_SinkHelper = 
-                            (SAPbouiCOM._IMatrixEvents_SinkHelper)m_aEventSinkHelpers[(int)index];
+                            (SAPbouiCOM._IMatrixEvents_SinkHelper)m_aEventSinkHelpers[index];
                         if ((tmp_SinkHelper.m_CollapsePressedBeforeDelegate != null) && 
                             (tmp_SinkHelper.m_CollapsePressedBeforeDelegate.Equals(Delegate)) == true)
                         {
@@ -1343,7 +1343,7 @@ namespace SAPbouiCOM
                     for(int index=0; index < cnt; index++)
                     {
                         SAPbouiCOM._IMatrixEvents_SinkHelper tmp_SinkHelper = 
-                            (SAPbouiCOM._IMatrixEvents_SinkHelper)m_aEventSinkHelpers[(int)index];
+                            (SAPbouiCOM._IMatrixEvents_SinkHelper)m_aEventSinkHelpers[index];
                         if ((tmp_SinkHelper.m_CollapsePressedAfterDelegate != null) && 
                             (tmp_SinkHelper.m_CollapsePressedAfterDelegate.Equals(Delegate)) == true)
                         {
@@ -1403,7 +1403,7 @@ namespace SAPbouiCOM
                     for(int index=0; index < cnt; index++)
                     {
                         SAPbouiCOM._IMatrixEvents_SinkHelper tmp_SinkHelper = 
-                            (SAPbouiCOM._IMatrixEvents_SinkHelper)m_aEventSinkHelpers[(int)index];
+                            (SAPbouiCOM._IMatrixEvents_SinkHelper)m_aEventSinkHelpers[index];
                         if ((tmp_SinkHelper.m_MatrixLoadBeforeDelegate != null) && 
                             (tmp_SinkHelper.m_MatrixLoadBeforeDelegate.Equals(Delegate)) == true)
                         {
@@ -1463,7 +1463,7 @@ namespace SAPbouiCOM
                     for(int index=0; index < cnt; index++)
                     {
                         SAPbouiCOM._IMatrixEvents_SinkHelper tmp_SinkHelper = 
-                            (SAPbouiCOM._IMatrixEvents_SinkHelper)m_aEventSinkHelpers[(int)index];
+                            (SAPbouiCOM._IMatrixEvents_SinkHelper)m_aEventSinkHelpers[index];
                         if ((tmp_SinkHelper.m_MatrixLoadAfterDelegate != null) && 
                             (tmp_SinkHelper.m_MatrixLoadAfterDelegate.Equals(Delegate)) == true)
                         {
@@ -1523,7 +1523,7 @@ namespace SAPbouiCOM
                     for(int index=0; index < cnt; index++)
                     {
                         SAPbouiCOM._IMatrixEvents_SinkHelper tmp_SinkHelper = 
-                            (SAPbouiCOM._IMatrixEvents_SinkHelper)m_aEventSinkHelpers[(int)index];
+                            (SAPbouiCOM._IMatrixEvents_SinkHelper)m_aEventSinkHelpers[index];
                         if ((tmp_SinkHelper.m_DatasourceLoadBeforeDelegate != null) && 
                             (tmp_SinkHelper.m_DatasourceLoadBeforeDelegate.Equals(Delegate)) == true)
                         {
@@ -1585,7 +1585,7 @@ namespace SAPbouiCOM
                     for(int index=0; index < cnt; index++)
                     {
                         SAPbouiCOM._IMatrixEvents_SinkHelper tmp_SinkHelper = 
-                            (SAPbouiCOM._IMatrixEvents_SinkHelper)m_aEventSinkHelpers[(int)index];
+                            (SAPbouiCOM._IMatrixEvents_SinkHelper)m_aEventSinkHelpers[index];
                         if ((tmp_SinkHelper.m_DatasourceLoadAfterDelegate != null) && 
                             (tmp_SinkHelper.m_DatasourceLoadAfterDelegate.Equals(Delegate)) == true)
                         {
@@ -1645,7 +1645,7 @@ namespace SAPbouiCOM
                     for(int index=0; index < cnt; index++)
                     {
                         SAPbouiCOM._IMatrixEvents_SinkHelper tmp_SinkHelper = 
-                            (SAPbouiCOM._IMatrixEvents_SinkHelper)m_aEventSinkHelpers[(int)index];
+                            (SAPbouiCOM._IMatrixEvents_SinkHelper)m_aEventSinkHelpers[index];
                         if ((tmp_SinkHelper.m_GridSortBeforeDelegate != null) && 
                             (tmp_SinkHelper.m_GridSortBeforeDelegate.Equals(Delegate)) == true)
                         {
@@ -1705,7 +1705,7 @@ namespace SAPbouiCOM
                     for(int index=0; index < cnt; index++)
                     {
                         SAPbouiCOM._IMatrixEvents_SinkHelper tmp_SinkHelper = 
-                            (SAPbouiCOM._IMatrixEvents_SinkHelper)m_aEventSinkHelpers[(int)index];
+                            (SAPbouiCOM._IMatrixEvents_SinkHelper)m_aEventSinkHelpers[index];
                         if ((tmp_SinkHelper.m_GridSortAfterDelegate != null) && 
                             (tmp_SinkHelper.m_GridSortAfterDelegate.Equals(Delegate)) == true)
                         {
@@ -1755,7 +1755,7 @@ namespace SAPbouiCOM
                     for(int index=0; index < cnt; index++)
                     {
                         SAPbouiCOM._IMatrixEvents_SinkHelper tmp_SinkHelper = 
-                            (SAPbouiCOM._IMatrixEvents_SinkHelper)m_aEventSinkHelpers[(int)index];
+                            (SAPbouiCOM._IMatrixEvents_SinkHelper)m_aEventSinkHelpers[index];
                         m_ConnectionPoint.Unadvise(tmp_SinkHelper.m_dwCookie);
                     }
 
