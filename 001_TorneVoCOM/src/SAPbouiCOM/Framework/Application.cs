@@ -259,10 +259,10 @@ namespace SAPbouiCOM.Framework
             }
             // Validation is delegated with the client's Menus.Exists check, so parent menu IDs are
             // verified against the live client.
-            MenuCheckResult iter = this.m_menuBuilder.CheckMenuValid(SBO_Application.Menus.Exists);
-            if (!iter.IsValid)
+            MenuCheckResult checkResult = this.m_menuBuilder.CheckMenuValid(SBO_Application.Menus.Exists);
+            if (!checkResult.IsValid)
             {
-                SBO_Application.SetStatusBarMessage(InvalidMenu+iter.FirstInvalidMenuID, BoMessageTime.bmt_Long);
+                SBO_Application.SetStatusBarMessage(InvalidMenu+checkResult.FirstInvalidMenuID, BoMessageTime.bmt_Long);
                 return false;
             }
             return true;
