@@ -220,8 +220,7 @@ namespace SAPbouiCOM.Framework
                 return;
             }
             m_fileManager = new B1SFileManagerEx();
-            string applicationDir = Assembly.GetEntryAssembly().Location;
-            this.m_fileManager.B1sPackageName = Path.GetDirectoryName(applicationDir) + FolderSplitter + b1sName;
+            this.m_fileManager.B1sPackageName = Path.GetDirectoryName(Assembly.GetEntryAssembly().Location) + FolderSplitter + b1sName;
             this.m_fileManager.Initialize();
         }
 
