@@ -65,10 +65,10 @@ namespace B1Studio.Designer.FileManager
             if (File.Exists(B1sPackageName))
             {
                 // read all content
-                string bis_str = File.ReadAllText(B1sPackageName);
+                string packageText = File.ReadAllText(B1sPackageName);
                 // An existing but empty file always fails, even with the rebuild flag set, unlike
                 // a malformed one.
-                if (bis_str == string.Empty)
+                if (packageText == string.Empty)
                 // Incase the file exitst is empty file.
                 {
                     return false;
@@ -80,7 +80,7 @@ namespace B1Studio.Designer.FileManager
                     // DTDs are refused, so a package file carrying a DOCTYPE fails to load and
                     // goes down the rebuild or fail path.
                     xrs.DtdProcessing = DtdProcessing.Prohibit;
-                    var reader = XmlReader.Create(new StringReader(bis_str), xrs);
+                    var reader = XmlReader.Create(new StringReader(packageText), xrs);
                     m_b1sDoc = new XmlDocument();
                     m_b1sDoc.Load(reader);       // load the document.
 
