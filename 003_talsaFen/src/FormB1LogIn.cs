@@ -686,11 +686,11 @@ namespace talsaFen
                 string errStr = ex1.Message;
             }
 
-            CrossThreadParams params2 = new CrossThreadParams();
-            params2.company = oCompany;
-            params2.errCode = connectResult;
+            CrossThreadParams result = new CrossThreadParams();
+            result.company = oCompany;
+            result.errCode = connectResult;
 
-            e.Result = params2; // return the connected company
+            e.Result = result; // return the connected company
         }
 
         private void backgroundWorker1_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
