@@ -415,7 +415,7 @@ namespace talsaFen
                 defaultFont = new Font(e.Font, FontStyle.Bold);
             }
            
-            e.Graphics.DrawString(strName.ToString(), defaultFont, new SolidBrush(e.ForeColor), e.Bounds);
+            e.Graphics.DrawString(strName, defaultFont, new SolidBrush(e.ForeColor), e.Bounds);
 
         }
         #endregion
