@@ -81,17 +81,13 @@ namespace talsaFen
 
             if (defaultReportType == "RCRI")
             {
-                Font originalfont = radioReport.Font;
-                Font font = new Font(originalfont, FontStyle.Bold);
-                radioReport.Font = font;
+                radioReport.Font = new Font(radioReport.Font, FontStyle.Bold);
                 radioReport.Select();
             }
             else
                 if (defaultReportType != null)
                 {
-                    Font originalfont = this.radioLayout.Font;
-                    Font font = new Font(originalfont, FontStyle.Bold);
-                    radioLayout.Font = font;
+                    radioLayout.Font = new Font(radioLayout.Font, FontStyle.Bold);
 
                     // Entries are matched by code only, so the name part of each entry is ignored.
                     for (int i = 0; i < listBoxDocType.Items.Count; i++)
@@ -323,8 +319,7 @@ namespace talsaFen
         /// </summary>
         private void AddCompanyNameToFormTitle()
         {
-            string companyname = company.CompanyName;
-            this.Text += STR_SEPARATOR + companyname;
+            this.Text += STR_SEPARATOR + company.CompanyName;
         }
 
         #region Event Handlers ...
