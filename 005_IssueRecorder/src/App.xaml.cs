@@ -122,7 +122,7 @@ namespace IssueRecorder
         /// This holds "b1user" and "lang" from the command line. The first value for each key is
         /// kept.
         /// </summary>
-        public static Dictionary<string, string> dictionary;
+        public static Dictionary<string, string> commandLineArgs;
         private static int B1bitness;
 
         public App()
@@ -134,7 +134,7 @@ namespace IssueRecorder
             // A command-line language is applied only when the override flag is not set.
             // setCulture also saves it, so the read below returns the same value. When the flag is
             // set, the saved user culture is the one that wins.
-            if(dictionary.TryGetValue("lang", out lang))
+            if(commandLineArgs.TryGetValue("lang", out lang))
             {
                 if (!IsLanguageOverriden())
                 {
@@ -195,7 +195,7 @@ namespace IssueRecorder
                 // The file holds the second instance's full argument list. Index 0 is the
                 // executable, which ProcessCommandLine skips.
                 string[] args = System.IO.File.ReadAllLines(GetCmdLineParamFileName());
-                // Keys already in dictionary keep their first value, so only the scenario path is
+                // Keys already in commandLineArgs keep their first value, so only the scenario path is
                 // taken from the relayed arguments.
                 string scenarioPath = ProcessCommandLine(args);
                 string networkPath = formatNetworkPath(b1shareParams.sharePath);
@@ -243,10 +243,10 @@ namespace IssueRecorder
             {
                 // A -b1user argument takes precedence. Without one, the Windows account name
                 // without its domain is used.
-                if (!dictionary.TryGetValue("b1user", out username))
+                if (!commandLineArgs.TryGetValue("b1user", out username))
                 {
                     username = getUserName();
-                    dictionary.Add("b1user", username);
+                    commandLineArgs.Add("b1user", username);
                 }
                 
                 // This must run before GetB1Version, which uses the bitness it records.
@@ -1055,9 +1055,9 @@ namespace IssueRecorder
         {
             string scenarioPath = String.Empty;
 
-            if (App.dictionary == null)
+            if (App.commandLineArgs == null)
             {
-                App.dictionary = new Dictionary<string, string>();
+                App.commandLineArgs = new Dictionary<string, string>();
             }
             
             // Index 0 is the executable path. A flag consumes the argument after it, and unknown
@@ -1073,18 +1073,18 @@ namespace IssueRecorder
                 else if (args[i] == "-b1user")
                 {
                     string userName;
-                    if (!dictionary.TryGetValue("b1user", out userName))
+                    if (!commandLineArgs.TryGetValue("b1user", out userName))
                     {
-                        dictionary.Add("b1user", args[i + 1]);
+                        commandLineArgs.Add("b1user", args[i + 1]);
                     }
                     i++;
                 }
                 else if (args[i] == "-lang")
                 {
                     string lang;
-                    if (!dictionary.TryGetValue("lang", out lang))
+                    if (!commandLineArgs.TryGetValue("lang", out lang))
                     {
-                        dictionary.Add("lang", args[i + 1]);
+                        commandLineArgs.Add("lang", args[i + 1]);
                     }
                     i++;
                 }

@@ -42,7 +42,7 @@ namespace IssueRecorder
 
             string langKey;
             // Without a stored "lang" value, the reset entry is labelled with en-US.
-            if (!App.dictionary.TryGetValue("lang", out langKey))
+            if (!App.commandLineArgs.TryGetValue("lang", out langKey))
             {
                 langKey = DEFAULT_LANGUAGE_NAME;
             }
@@ -120,7 +120,7 @@ namespace IssueRecorder
                 {
                     // The reset entry resolves to the stored "lang" value, or en-US, and clears
                     // the override flag.
-                    if (App.dictionary.TryGetValue("lang", out langName))
+                    if (App.commandLineArgs.TryGetValue("lang", out langName))
                     {
                         selectedLanguage = langName;
                     } else

@@ -58,7 +58,7 @@ namespace IssueRecorder.Model
         public Scenario()
         {
             string senderName;
-            if (App.dictionary.TryGetValue("b1user", out senderName))
+            if (App.commandLineArgs.TryGetValue("b1user", out senderName))
             {
                 this.contact = senderName;
             }
