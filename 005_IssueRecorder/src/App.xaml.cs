@@ -544,7 +544,7 @@ namespace IssueRecorder
             // 如果存在有corrupted scenario，需要弹出提示
             if (corruptedScenarios.Count > 0)
             {
-                string tmp = "CorruptedScenarios.log";
+                string logFileName = "CorruptedScenarios.log";
                 string text = string.Format(ResGlobal.GetString("MoreCorruptedMessage"), Environment.ExpandEnvironmentVariables(ConfigurationManager.AppSettings["ReportsDirectoryPath"]) + "\\"); ;
                 // Exactly one corrupted scenario uses the singular message. Any other count above
                 // zero keeps the plural one.
@@ -554,8 +554,8 @@ namespace IssueRecorder
                 }
                 text += " " + ResGlobal.GetString("CorruptedMoreDetails");
                 MessageWindow fixIssue = new MessageWindow(text, MessageWindowButton.Ok, MessageWindowImage.Warning);
-                string path = System.IO.Path.Combine(Environment.ExpandEnvironmentVariables(ConfigurationManager.AppSettings["ReportsDirectoryPath"]), tmp);
-                fixIssue.addLink(tmp, path);
+                string path = System.IO.Path.Combine(Environment.ExpandEnvironmentVariables(ConfigurationManager.AppSettings["ReportsDirectoryPath"]), logFileName);
+                fixIssue.addLink(logFileName, path);
                 fixIssue.ShowDialog();
             }
         }
@@ -776,7 +776,7 @@ namespace IssueRecorder
                 // Listing the subfolders throws when the folder cannot be read, and the catch
                 // below turns that into the not-accessible message. The file test after it then
                 // checks write access.
-                string[] subdirectoryEntries1 = Directory.GetDirectories(networkPath);
+                string[] subdirectoryEntries = Directory.GetDirectories(networkPath);
 
                 // check to inspect if this folder is writeable:
                 // create a temporary text file, write something to it, then delete this file
@@ -853,8 +853,8 @@ namespace IssueRecorder
                 }
                 else
                 {
-                    var _programFiles = Environment.GetEnvironmentVariable("ProgramFiles");
-                    if (parent.MainModule.FileName.ToLower().StartsWith(_programFiles.ToLower()))
+                    var programFiles = Environment.GetEnvironmentVariable("ProgramFiles");
+                    if (parent.MainModule.FileName.ToLower().StartsWith(programFiles.ToLower()))
                     {
                         // is 64Bit
                         B1bitness = 64;
