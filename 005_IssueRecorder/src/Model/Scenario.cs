@@ -152,14 +152,14 @@ namespace IssueRecorder.Model
             }
             using (FileStream fileStream = File.OpenRead(FileName))
             {
-                XmlSerializer xmlReader = new XmlSerializer(typeof(IssueRecorder.Model.Scenario));
+                XmlSerializer xmlSerializer = new XmlSerializer(typeof(IssueRecorder.Model.Scenario));
                 Scenario scenario = new Scenario();
                 try
                 {
                     // DTD processing is prohibited and no resolver is set, so the file cannot pull
                     // in external content while it is read.
                     XmlReaderSettings readerSettings = new XmlReaderSettings { DtdProcessing = DtdProcessing.Prohibit, XmlResolver = null };
-                    scenario = (Scenario)xmlReader.Deserialize(XmlReader.Create(fileStream, readerSettings));
+                    scenario = (Scenario)xmlSerializer.Deserialize(XmlReader.Create(fileStream, readerSettings));
                 }
                 catch
                 {
@@ -331,13 +331,13 @@ namespace IssueRecorder.Model
             {
                 return null;
             }
-            Attachment tAttachment;
+            Attachment attachment;
             foreach (string attachmentFilePath in attachmentFilePaths)
             {
-                tAttachment = this.addAttachment(attachmentFilePath, true);
-                if(tAttachment != null)
+                attachment = this.addAttachment(attachmentFilePath, true);
+                if(attachment != null)
                 {
-                    lAttachments.Add(tAttachment);
+                    lAttachments.Add(attachment);
                 }
             }
             return lAttachments;
@@ -370,18 +370,18 @@ namespace IssueRecorder.Model
                 using (ZipArchive archive = new ZipArchive(readStreamFile, ZipArchiveMode.Update))
                 {
                     ZipArchiveEntry attachmentToDelete;
-                    Attachment mAttachment;
+                    Attachment attachment;
                     foreach (string fileName in attachmentsFileNames)
                     {
                         attachmentToDelete = archive.GetEntry("attachments/" + fileName);
-                        mAttachment = this.attachments.FirstOrDefault(x => fileName.Equals(x.Name));
+                        attachment = this.attachments.FirstOrDefault(x => fileName.Equals(x.Name));
                         // A name is removed only when it is both in the archive and in the list,
                         // which keeps the two in step.
-                        if (attachmentToDelete != null && mAttachment != null)
+                        if (attachmentToDelete != null && attachment != null)
                         {
                             attachmentToDelete.Delete();
-                            this.attachments.Remove(mAttachment);
-                            lAttachments.Add(mAttachment);
+                            this.attachments.Remove(attachment);
+                            lAttachments.Add(attachment);
                         }
                     }
                     return lAttachments;
@@ -553,16 +553,16 @@ namespace IssueRecorder.Model
 
             string curUserName = App.getUserName();
             string curMachineName = App.getMachineName();
-            string machineIpFolder = curMachineName + "$";
+            string machineFolder = curMachineName + "$";
             string b1userFolder = Path.Combine(logDirectory.FullName, "SAP Business One");
             string b1LogUserDirectory = Path.Combine(b1userFolder, curUserName);
             b1LogUserDirectory = Path.Combine(b1LogUserDirectory, "BusinessOne");
-            string b1LogMachineDirectory = Path.Combine(b1userFolder, machineIpFolder);
+            string b1LogMachineDirectory = Path.Combine(b1userFolder, machineFolder);
             b1LogMachineDirectory = Path.Combine(b1LogMachineDirectory, "BusinessOne");
-            DirectoryInfo getUserNameDirectory = new DirectoryInfo(b1LogUserDirectory);
-            DirectoryInfo getMachineName = new DirectoryInfo(b1LogMachineDirectory);
-            copyB1LogFiles(getUserNameDirectory, archivePath);
-            copyB1LogFiles(getMachineName, archivePath);
+            DirectoryInfo userLogDirectory = new DirectoryInfo(b1LogUserDirectory);
+            DirectoryInfo machineLogDirectory = new DirectoryInfo(b1LogMachineDirectory);
+            copyB1LogFiles(userLogDirectory, archivePath);
+            copyB1LogFiles(machineLogDirectory, archivePath);
         }
         private void copyB1LogFiles(DirectoryInfo logDirectory, string archivePath)
         {
