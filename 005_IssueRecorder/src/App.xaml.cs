@@ -1131,7 +1131,7 @@ namespace IssueRecorder
             {
                 username = b1shareParams.shareUser;
             }
-            else if (networkPath.ToString().StartsWith(@"\\"))
+            else if (networkPath.StartsWith(@"\\"))
             {
                 string[] paths = networkPath.Split('\\');
                 username = paths[2] + @"\" + b1shareParams.shareUser;
@@ -1144,7 +1144,7 @@ namespace IssueRecorder
             // Flags 0 keeps the connection out of the user profile, and the empty lpLocalName maps
             // no drive letter. Any non-zero result is reported as failure.
             int result = WNetUseConnection(IntPtr.Zero, MyResource, b1shareParams.sharePassword, username, 0, null, null, null);
-            if (result != 0)
+            if (result != NO_ERROR)
             {
                 return false;
             }
