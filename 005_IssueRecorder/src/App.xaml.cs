@@ -920,8 +920,7 @@ namespace IssueRecorder
 
         public static string getMachineName()
         {
-            String result = Environment.MachineName;
-            return result;
+            return Environment.MachineName;
         }
 
         public static List<int> getB1Pids()
@@ -948,9 +947,7 @@ namespace IssueRecorder
             // Example: root "C:\r\" and full "C:\r\x y\z" give "x%20y/z", which decodes to "x
             // y/z". The result uses forward slashes.
             Uri relativeRootURI = rootURI.MakeRelativeUri(fullURI);
-            String relativeRootPath = HttpUtility.UrlDecode(relativeRootURI.OriginalString);
-
-            return relativeRootPath;
+            return HttpUtility.UrlDecode(relativeRootURI.OriginalString);
         }
 
         /// <summary>

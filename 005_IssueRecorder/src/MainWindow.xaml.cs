@@ -101,8 +101,7 @@ namespace IssueRecorder
                 {
                     // A scenario whose Delete returns false stays listed and keeps its windows
                     // open.
-                    bool set = item.Delete();
-                    if (set)
+                    if (item.Delete())
                     {
                         App.recordedScenarios.Remove(item);
                         closeItems.Add(item);

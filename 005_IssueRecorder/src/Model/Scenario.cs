@@ -273,8 +273,7 @@ namespace IssueRecorder.Model
 
         public string GetFullDirectoryPath()
         {
-            string directory = Path.Combine(this.scenariosPath, this.recordingDirectory);
-            return directory;
+            return Path.Combine(this.scenariosPath, this.recordingDirectory);
         }
         public string GetFullFilePath()
         {
@@ -430,8 +429,7 @@ namespace IssueRecorder.Model
         {
             try
             {
-                string arguments = "/stop";
-                Process p = Process.Start("psr.exe", arguments);
+                Process p = Process.Start("psr.exe", "/stop");
                 p.WaitForExit();
                 // Waits at most 6 × 500 ms = 3 s for every recorder process to exit, so the output
                 // file is complete before it is moved. Setting i to 6 ends the loop early.
@@ -873,9 +871,7 @@ namespace IssueRecorder.Model
             {
                 return "--";
             }
-            long fileLen = (new FileInfo(filePath)).Length; 
-                        
-            return GetHumanReadableFileSize(fileLen);
+            return GetHumanReadableFileSize(new FileInfo(filePath).Length);
         }
         /// <summary>
         /// Divides by 1024 until the size is below 1024 or the unit is TB. For example, 1536 gives
