@@ -75,8 +75,7 @@ namespace CYVAVO.JobSchedulerTemplate.Data.Repositories.SAP
 			// description instead of thrown.
 			if (_company.Connect() != 0)
 			{
-				var error = $"Error while connecting to Database: {_company.GetLastErrorDescription()}";
-				_logger.Error(error);
+				_logger.Error($"Error while connecting to Database: {_company.GetLastErrorDescription()}");
 			}
 		}
 

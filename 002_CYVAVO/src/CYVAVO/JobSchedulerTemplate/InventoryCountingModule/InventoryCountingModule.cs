@@ -41,8 +41,7 @@ public class InventoryCountingModule : IModule
 
     public void RegisterJobs(IServiceProvider serviceProvider)
     {
-        var registrator = serviceProvider.GetRequiredService<JobRegistrator>();
-        registrator.RegisterJobs();
+        serviceProvider.GetRequiredService<JobRegistrator>().RegisterJobs();
     }
 
     public void RegisterServices(IServiceCollection serviceCollection)

@@ -220,8 +220,7 @@ namespace CYVAVO.JobSchedulerTemplate.InventoryCountingModule.Services
                 if (cand.Role != 0) continue;        // LocationCounter
                 if (cand.Counted) continue;
 
-                var sapLC = lines.Item(cand.Index);
-                sapLC.Counted = BoYesNoEnum.tYES;
+                lines.Item(cand.Index).Counted = BoYesNoEnum.tYES;
                 cand.Counted = true;
             }
         }
