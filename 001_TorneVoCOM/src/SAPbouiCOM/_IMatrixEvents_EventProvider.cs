@@ -1746,27 +1746,7 @@ namespace SAPbouiCOM
         /// </summary>
         public void Dispose()
         {
-            lock(this)
-            {
-                if (m_aEventSinkHelpers != null)
-                {
-                    int cnt = m_aEventSinkHelpers.Count;
-
-                    for(int index=0; index < cnt; index++)
-                    {
-                        SAPbouiCOM._IMatrixEvents_SinkHelper tmp_SinkHelper = 
-                            (SAPbouiCOM._IMatrixEvents_SinkHelper)m_aEventSinkHelpers[index];
-                        m_ConnectionPoint.Unadvise(tmp_SinkHelper.m_dwCookie);
-                    }
-
-                    Marshal.ReleaseComObject(m_ConnectionPoint);
-
-                    m_ConnectionPoint = null;
-
-                    m_aEventSinkHelpers = null;
-                }
-            }
-
+            EventProviderCleanup.Release(this, ref m_ConnectionPoint, ref m_aEventSinkHelpers, sink => ((_IMatrixEvents_SinkHelper)sink).m_dwCookie);
             GC.SuppressFinalize(this);
         }
     }
