@@ -7,7 +7,7 @@ namespace TorneVoCOM
 	/// <summary>
 	/// Entity that represents the document header.
 	/// </summary>
-	[Guid("ee1bd93e-6c4d-49eb-8c2b-25515b6389da")]
+	[Guid("DE089E23-43FD-4A4F-BC3B-E0B060C71E11")]
 	[ComImportAttribute()]
 	[CoClassAttribute(typeof(ISDCreditMemoClass))]
 	public interface ISDCreditMemo: IISDCreditMemo{}
@@ -55,7 +55,7 @@ namespace TorneVoCOM
 	/// <summary>
 	/// Collection of the document lines.
 	/// </summary>
-	[Guid("12bd4145-7ceb-4a4a-84b1-81c251a52c78")]
+	[Guid("7B1BA75A-7D0D-480C-9905-FB68DD6020CF")]
 	[ComImportAttribute()]
 	[CoClassAttribute(typeof(ISDCreditMemoLinesClass))]
 	public interface ISDCreditMemoLines: IISDCreditMemoLines{}
@@ -117,7 +117,7 @@ namespace TorneVoCOM
 	/// <summary>
 	/// Entity that represents a document line.
 	/// </summary>
-	[Guid("12bd4145-7ceb-4a4a-84b1-81c251a52c78")]
+	[Guid("550BF1F2-14A6-447B-B3D5-70E35944E43D")]
 	[ComImportAttribute()]
 	[CoClassAttribute(typeof(ISDCreditMemoLineClass))]
 	public interface ISDCreditMemoLine: IISDCreditMemoLine{}
@@ -158,7 +158,7 @@ namespace TorneVoCOM
 	/// <summary>
 	/// Collection of the document parameters.
 	/// </summary>
-	[Guid("f2ea5df3-8088-49dd-a50b-8fce4cea755a")]
+	[Guid("5D441C05-9A41-41FF-84CE-D498ECE88ACE")]
 	[ComImportAttribute()]
 	[CoClassAttribute(typeof(ISDCreditMemoParamsCollectionClass))]
 	public interface ISDCreditMemoParamsCollection: IISDCreditMemoParamsCollection{}
@@ -217,7 +217,7 @@ namespace TorneVoCOM
 	/// <summary>
 	/// Entity that represents the document parameters.
 	/// </summary>
-	[Guid("9eeba012-7d22-4c1f-a1b1-e91d3b79316d")]
+	[Guid("85D3E6BE-4286-4F6E-8307-0DF9322725ED")]
 	[ComImportAttribute()]
 	[CoClassAttribute(typeof(ISDCreditMemoParamsClass))]
 	public interface ISDCreditMemoParams: IISDCreditMemoParams{}

@@ -27,7 +27,7 @@ namespace TorneVoCOM
 	/// <summary>
 	/// Provides methods to handle ISD credit memos.
 	/// </summary>
-	[Guid("0204C007-4FCB-4F65-A978-B4B212F06244")]
+	[Guid("343CF3A2-9C2B-4215-9B32-23EE13867C08")]
 	[ComImportAttribute()]
 	[CoClassAttribute(typeof(ISDCreditMemosServiceClass))]
 	public interface ISDCreditMemosService: IISDCreditMemosService{}

@@ -56,7 +56,7 @@ namespace TorneVoCOM
 	/// <summary>
 	/// Represents Doc Type Representation.
 	/// </summary>
-	[Guid("6FE8E5C0-ACEF-41E4-A949-869AFAB7E029")]
+	[Guid("A204C9C7-3989-4498-9354-EF370304E8B9")]
 	[ComImportAttribute()]
 	[CoClassAttribute(typeof(ISDDocumentClass))]
 	public interface ISDDocument: IISDDocument{}

@@ -27,7 +27,7 @@ namespace TorneVoCOM
 	/// <summary>
 	/// Provides methods to handle ISD documents.
 	/// </summary>
-	[Guid("DB7FC5BC-F854-4FA7-B33C-89A55DE4893C")]
+	[Guid("162F04AB-1261-4CBF-82CF-0B5937ED48DD")]
 	[ComImportAttribute()]
 	[CoClassAttribute(typeof(ISDDocumentsServiceClass))]
 	public interface ISDDocumentsService: IISDDocumentsService{}

@@ -7,7 +7,7 @@ namespace TorneVoCOM
 	/// <summary>
 	/// Entity that represents the document header.
 	/// </summary>
-	[Guid("850ec4d7-b2c4-4a6b-8bb9-a1c453836a5e")]
+	[Guid("D4A3FDF6-8FE8-492C-9DB8-1020BE51F226")]
 	[ComImportAttribute()]
 	[CoClassAttribute(typeof(ISDInvoiceClass))]
 	public interface ISDInvoice: IISDInvoice{}
@@ -55,7 +55,7 @@ namespace TorneVoCOM
 	/// <summary>
 	/// Collection of the document lines.
 	/// </summary>
-	[Guid("160483ED-37B8-4758-AA79-8B8512A5C22E")]
+	[Guid("4C28E7B5-4B3B-40C9-8885-908D3E7F706F")]
 	[ComImportAttribute()]
 	[CoClassAttribute(typeof(ISDInvoiceLinesClass))]
 	public interface ISDInvoiceLines: IISDInvoiceLines{}
@@ -116,7 +116,7 @@ namespace TorneVoCOM
 	/// <summary>
 	/// Entity that represents a document line.
 	/// </summary>
-	[Guid("254a9161-d801-4c44-bf82-455346c88d6c")]
+	[Guid("B4833551-0988-451A-967B-8B7E998FD7D6")]
 	[ComImportAttribute()]
 	[CoClassAttribute(typeof(ISDInvoiceLineClass))]
 	public interface ISDInvoiceLine: IISDInvoiceLine{}
@@ -157,7 +157,7 @@ namespace TorneVoCOM
 	/// <summary>
 	/// Collection of the document parameters.
 	/// </summary>
-	[Guid("25BFF630-FD2E-4291-AA7A-FD4D424EAF12")]
+	[Guid("C26811BD-CBE8-4931-8A28-5A27BB2526B9")]
 	[ComImportAttribute()]
 	[CoClassAttribute(typeof(ISDInvoiceParamsCollectionClass))]
 	public interface ISDInvoiceParamsCollection: IISDInvoiceParamsCollection{}
@@ -218,7 +218,7 @@ namespace TorneVoCOM
 	/// <summary>
 	/// Entity that represents the document parameters.
 	/// </summary>
-	[Guid("95F0DB56-6DBF-4E04-940D-0122C4196A07")]
+	[Guid("A971B06B-0245-4EA7-BFD4-99B7866E9CE4")]
 	[ComImportAttribute()]
 	[CoClassAttribute(typeof(ISDInvoiceParamsClass))]
 	public interface ISDInvoiceParams: IISDInvoiceParams{}

@@ -27,7 +27,7 @@ namespace TorneVoCOM
 	/// <summary>
 	/// Provides methods to handle ISD invoices.
 	/// </summary>
-	[Guid("7BCC70E6-45F8-4D58-999D-0EF69EA2A2B9")]
+	[Guid("0E328599-2D55-4734-8BB9-87F4BC9D3553")]
 	[ComImportAttribute()]
 	[CoClassAttribute(typeof(ISDInvoicesServiceClass))]
 	public interface ISDInvoicesService: IISDInvoicesService{}

@@ -78,13 +78,13 @@ namespace TorneVoCOM
 	#region INTERFACE PMC_SubprojectTypesCollection
 	/// <summary>
 	/// ComVisible(false) keeps this managed alias out of any exported type library. CoClass lets
-	/// callers write "new PMC_SubprojectTypesCollection()" and get the Class type below, so the two
-	/// Guid attributes must stay identical.
+	/// callers write "new PMC_SubprojectTypesCollection()" and get the Class type below. Its Guid is
+	/// the IID of IPMC_SubprojectTypesCollection, which a cast queries for; the Class keeps its own.
 	/// </summary>
 	[ComVisible(false)]
 	[ComImport()]
 	[DefaultMember("Item")]
-	[Guid("14E86685-8CA6-465C-B3CE-CA3103339166")]
+	[Guid("12980707-8B94-419C-8099-A99D95DB1B78")]
 	[CoClass(typeof(PMC_SubprojectTypesCollectionClass))]
 	public interface PMC_SubprojectTypesCollection : IPMC_SubprojectTypesCollection
 	{
@@ -162,13 +162,13 @@ namespace TorneVoCOM
 
 	#region INTERFACE PMC_TaskCollection
 	/// <summary>
-	/// Same alias pattern as the subproject types collection; the Guid must match
-	/// PMC_TaskCollectionClass for the CoClass mapping to work.
+	/// Same alias pattern as the subproject types collection; the Guid is that of
+	/// IPMC_TaskCollection, not of PMC_TaskCollectionClass.
 	/// </summary>
 	[ComVisible(false)]
 	[ComImport()]
 	[DefaultMember("Item")]
-	[Guid("DA6487B7-7DFE-4001-9C94-7857DA3CFBFF")]
+	[Guid("9E25137C-0E2B-4231-907E-E54E15A5CAF3")]
 	[CoClass(typeof(PMC_TaskCollectionClass))]
 	public interface PMC_TaskCollection : IPMC_TaskCollection
 	{
@@ -229,7 +229,7 @@ namespace TorneVoCOM
 	/// </summary>
 	[ComVisible(false)]
 	[ComImport()]
-	[Guid("B9E0ED3C-254B-4C3D-8C14-10E5435DAD1A")]
+	[Guid("E3566BD0-77C4-400F-BDEE-3CE06F2AECFE")]
 	[CoClass(typeof(PMC_TaskDataClass))]
 	public interface PMC_TaskData : IPMC_TaskData
 	{
@@ -280,12 +280,12 @@ namespace TorneVoCOM
 
 	#region INTERFACE PMS_ActivitiesCollection
 	/// <summary>
-	/// Alias for the activities collection; the CoClass target shares its Guid.
+	/// Alias for the activities collection; its Guid is that of IPMS_ActivitiesCollection.
 	/// </summary>
 	[ComVisible(false)]
 	[ComImport()]
 	[DefaultMember("Item")]
-	[Guid("9484FF1E-4B50-4729-8D55-A805C6DB0133")]
+	[Guid("C0017F5C-3BB9-4BDC-8D8C-DDB23A441C41")]
 	[CoClass(typeof(PMS_ActivitiesCollectionClass))]
 	public interface PMS_ActivitiesCollection : IPMS_ActivitiesCollection
 	{
@@ -344,7 +344,7 @@ namespace TorneVoCOM
 	/// </summary>
 	[ComVisible(false)]
 	[ComImport()]
-	[Guid("33765C6B-B4AF-411D-8CC8-43EEA3F329B8")]
+	[Guid("75A44AB7-F9C7-4FB6-83B3-C2BC905B4565")]
 	[CoClass(typeof(PMS_ActivityDataClass))]
 	public interface PMS_ActivityData : IPMS_ActivityData
 	{
@@ -389,7 +389,7 @@ namespace TorneVoCOM
 	/// </summary>
 	[ComVisible(false)]
 	[ComImport()]
-	[Guid("DFB2B0BD-773B-4C67-85C9-01D7AA3B7DFC")]
+	[Guid("2CB4D5EC-665D-4527-8F0D-B0D6EC59E5D3")]
 	[CoClass(typeof(PMS_DocAttachementClass))]
 	public interface PMS_DocAttachement : IPMS_DocAttachement
 	{
@@ -434,7 +434,7 @@ namespace TorneVoCOM
 	[ComVisible(false)]
 	[ComImport()]
 	[DefaultMember("Item")]
-	[Guid("1763B039-BE40-4AED-95F7-C801124FB7F6")]
+	[Guid("0AA951DB-8983-42FC-9DEC-A65006591568")]
 	[CoClass(typeof(PMS_DocAttachementsClass))]
 	public interface PMS_DocAttachements : IPMS_DocAttachements
 	{
@@ -493,7 +493,7 @@ namespace TorneVoCOM
 	/// </summary>
 	[ComVisible(false)]
 	[ComImport()]
-	[Guid("84656AC2-58AC-43E3-B9BB-520DA5F4B958")]
+	[Guid("7F95B2FC-1506-45CD-810C-12C4E22C97BA")]
 	[CoClass(typeof(PMS_DocumentDataClass))]
 	public interface PMS_DocumentData : IPMS_DocumentData
 	{
@@ -538,7 +538,7 @@ namespace TorneVoCOM
 	[ComVisible(false)]
 	[ComImport()]
 	[DefaultMember("Item")]
-	[Guid("63325680-CFC7-4FAC-AA11-A135C911C8B2")]
+	[Guid("48D06ED5-E4FA-4913-9725-1E3727EBBC69")]
 	[CoClass(typeof(PMS_DocumentsCollectionClass))]
 	public interface PMS_DocumentsCollection : IPMS_DocumentsCollection
 	{
@@ -595,7 +595,7 @@ namespace TorneVoCOM
 	/// </summary>
 	[ComVisible(false)]
 	[ComImport()]
-	[Guid("D9CC37B3-C796-49BF-93BD-2127B4CC8ECD")]
+	[Guid("B33EF8A3-F34F-4433-8B62-D3F977CA182E")]
 	[CoClass(typeof(PMS_OpenIssueDataClass))]
 	public interface PMS_OpenIssueData : IPMS_OpenIssueData
 	{
